@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Design;
 
-using DevExpress.XtraCharts;
 
 
 namespace De.BradeFen.ApoCDGUILib {

@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.CommonLib.Charts;
-using De.BradeFen.CommonLib.Objects.NutzerDefinierteRecherche;
+using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 
 namespace De.BradeFen.ApoCDGUILib

@@ -176,9 +176,9 @@ namespace De.BradeFen.ApoCDGUILib
 
         public void labJJMMPic_TextChanged(object sender, EventArgs e)
         {
-            // The item source follows isOnlineRecherche. setOtherData runs after either path,
+            // The item source follows IsOnlineRecherche. setOtherData runs after either path,
             // whether or not that path ended early on an exception.
-            if (isOnlineRecherche)
+            if (IsOnlineRecherche)
             {
                 showOnlineArzneimitteldaten();
             }
@@ -406,7 +406,7 @@ namespace De.BradeFen.ApoCDGUILib
                     // For a prescription not yet billed under online lookup all three discounts
                     // become -1 and are passed unchanged to HerstellerrabatteOGM, so no stored
                     // column is read.
-                    if (IsNochNichtAbgerechnet && isOnlineRecherche)
+                    if (IsNochNichtAbgerechnet && IsOnlineRecherche)
                     {
                         originaleRabatt = -1.0d;
                         generikaRabatt = -1.0d;

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraCharts;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
@@ -553,8 +551,8 @@ namespace De.BradeFen.ApoCDGUILib
             this.labArztNr.DataBindings.Add("Text", this.dataView, "ArztNr", true, DataSourceUpdateMode.Never, "");
             this.labBetriebsstaettenNr.DataBindings.Add("Text", this.dataView, "BetriebsstaettenNr", true, DataSourceUpdateMode.Never, "");
             this.labVeraenderteBedruckung.DataBindings.Add("Text", this.dataView, "IsVaendBedruckung", true, DataSourceUpdateMode.Never, "");
-            this.labVersichertenNr.DataBindings.Add("Text", this.dataView, "VersichertenNr", true, DataSourceUpdateMode.Never, "");
             this.labKassenNr.DataBindings.Add("Text", this.dataView, "KassenNrVersAusweis", true, DataSourceUpdateMode.Never, "");
+            this.labVersichertenNr.DataBindings.Add("Text", this.dataView, "VersichertenNr", true, DataSourceUpdateMode.Never, "");
 
             this.labGebuehrenPflicht.DataBindings.Add("Text", this.dataView, "IsGebuehrenpflichtig", true, DataSourceUpdateMode.Never, "");
             this.labGebuehrenFrei.DataBindings.Add("Text", this.dataView, "IsGebuehrenfrei", true, DataSourceUpdateMode.Never, "");

@@ -5,7 +5,6 @@ using De.BradeFen.ApoCDGUILib.Exceptions;
 using De.BradeFen.ApoCDGUILib.Messenger;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Logging;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Online.Enums;
 using System;

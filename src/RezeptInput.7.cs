@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraBars;
 
 
 namespace De.BradeFen.ApoCDGUILib

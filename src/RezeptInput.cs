@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using GUIUtils;
-using Constants;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ApoAbgleich;
 using DevExpress.Utils;
@@ -66,7 +63,6 @@ namespace De.BradeFen.ApoCDGUILib
 		const string P_300_REZEPT_TEXT						 = "Rezepte die nach §300 abgerechnet wurden.";
 		const string P_302_REZEPT_TEXT						 = "Rezepte die nach §302 abgerechnet wurden.";
 
-		NutzerDefinierteRecherche nutzerDefinierteRecherche  = null;
 		#endregion
 
 		#region Steuerelemente

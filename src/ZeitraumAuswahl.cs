@@ -111,6 +111,8 @@ namespace De.BradeFen.ApoCDGUILib
             // JJMM is read as a year from 2000 on, e.g. 1305 gives 2013 and month 5.
             int aktJahr = aktuellsterAbgerechneterMonatJJMM / 100 + 2000;
             int aktMonat = aktuellsterAbgerechneterMonatJJMM % 100;
+            aktuellesJJJJ = aktJahr.ToString();
+            vorJahrJJJJ = (aktJahr - 1).ToString();
 
             for (int ii = 0; ii < 24; ii++)
             {

@@ -1,5 +1,4 @@
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.ApoCDGUILib.Properties;
 using System;
 using System.Collections;
 using System.Xml.Serialization;
@@ -59,7 +58,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             ArrayList alControls = new ArrayList();
             foreach (Control c in control.Controls)
             {
-                if (c.GetType() == typeof(Objects.Menuepunkt))
+                if (c.GetType() == typeof(Menuepunkt))
                 {
                     alControls.Add(c);
                 }
@@ -82,7 +81,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             }
             foreach (Control c in control.Controls)
             {
-                if (c.GetType() == typeof(Objects.Menuepunkt))
+                if (c.GetType() == typeof(Menuepunkt))
                 {
                     return true;
                 }
@@ -94,7 +93,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
         /// Returns the first tile in Controls order, or null if the control is null or holds no
         /// tile.
         /// </summary>
-        public static Objects.Menuepunkt getFirstMenuepunktOfTheControl(Control control)
+        public static Menuepunkt getFirstMenuepunktOfTheControl(Control control)
         {
             if (control == null)
             {
@@ -102,9 +101,9 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             }
             foreach (Control c in control.Controls)
             {
-                if (c.GetType() == typeof(Objects.Menuepunkt))
+                if (c.GetType() == typeof(Menuepunkt))
                 {
-                    return (Objects.Menuepunkt)c;
+                    return (Menuepunkt)c;
                 }
             }
             return null;
@@ -417,7 +416,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
                         }
 
                         // Erstelle Menuepunkt
-                        Objects.Menuepunkt menuepunkt = new Objects.Menuepunkt
+                        Menuepunkt menuepunkt = new Menuepunkt
                         {
                             Name = mf.FuncNameShort + "_" + mf.FuncNr,
                             Parent = control,
