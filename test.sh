@@ -1,0 +1,26 @@
+#!/usr/bin/env bash
+# Builds the library, its stand-ins and tests, and runs all tests under mono (Xvfb when no display is set).
+set -euo pipefail
+cd "$(dirname "$0")"
+
+dotnet build tests/ApoCDGUILib.Tests/ApoCDGUILib.Tests.csproj -nologo -v q -clp:ErrorsOnly
+
+pids=()
+cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done; }
+trap cleanup EXIT
+
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :77 -screen 0 1280x1024x24 >/dev/null 2>&1 & pids+=($!)
+  export DISPLAY=:77
+  sleep 1
+fi
+
+out=tests/ApoCDGUILib.Tests/bin/Debug/net48
+rc=0
+mono "$out/xunit.console.exe" "$out/ApoCDGUILib.Tests.dll" -parallel none -noappdomain -xml "$out/results.xml" || rc=$?
+python3 - "$out/results.xml" <<'PY' || true
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find('assembly')
+print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {a.get('skipped')} skipped")
+PY
+exit $rc
