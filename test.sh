@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
-# Builds the library, its stand-ins and tests, starts the SQL Server stand-in with the schema, and runs
+# Builds the library, its stand-ins, tests and example, starts the SQL Server stand-in with the schema, and runs
 # all tests under mono (Xvfb when no display is set). Extra arguments go to the xunit console runner.
 set -euo pipefail
 cd "$(dirname "$0")"
 
 dotnet build stubs/SqlServer/SqlServer.csproj -c Release -nologo -v q -clp:ErrorsOnly
 dotnet build tests/ApoCDGUILib.Tests/ApoCDGUILib.Tests.csproj -nologo -v q -clp:ErrorsOnly
+dotnet build examples/Beispiel/Beispiel.csproj -nologo -v q -clp:ErrorsOnly
 
 out=tests/ApoCDGUILib.Tests/bin/Debug/net48
 pids=()

@@ -440,7 +440,7 @@ namespace De.BradeFen.ApoCDGUILib
                     if (tfGesamtBruttoVon.Text.Length > 0 && tfGesamtBruttoBis.Text.Length == 0 ||
                         tfGesamtBruttoBis.Text.Length > 0 && tfGesamtBruttoVon.Text.Length == 0)
                     {
-                        throw new UnvollstaendigeAngabenException("Die Angaben für die Suche über den Gesamtbruttobetrag sind unvollständig!");
+                        throw new UnvollstaendigeAngabenException("Die Angaben für die Suche über den Gesamtbrutto-Betrag sind unvollständig!");
                     }
                     else if (tfGesamtBruttoVon.Text.Length > 0 && tfGesamtBruttoBis.Text.Length > 0)
                     {
