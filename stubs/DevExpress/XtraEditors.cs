@@ -64,6 +64,7 @@ namespace DevExpress.XtraEditors
         string raw;
         bool html;
         LabelAutoSizeMode mode;
+        int fitWidth = -1;
         ToolTip tip;
         public LabelControl()
         {
@@ -84,12 +85,16 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnTextChanged(EventArgs e) { FitHeight(); base.OnTextChanged(e); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
-        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+        // Only a new width refits: a layout that sets the height back would otherwise never settle.
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (Width != fitWidth) FitHeight(); }
         // Vertical: the width stays, the height follows the wrapped text.
         void FitHeight()
         {
             if (mode == LabelAutoSizeMode.Vertical)
+            {
+                fitWidth = Width;
                 Height = TextRenderer.MeasureText(base.Text, Font, new Size(Width - Padding.Horizontal, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
+            }
         }
     }
 
