@@ -24,14 +24,9 @@ namespace De.BradeFen.ApoCDGUILib
         private ListBox listBoxListe;
 
         /// <summary>
-        /// Opens an empty new list.
+        /// Without recherche it opens an empty new list.
         /// </summary>
-        public NutzerDefRecherchePznSelect(NutzerDefinierteRecherchePZNList owner, string rechercheName)
-            : this(owner, rechercheName, null)
-        {
-        }
-
-        public NutzerDefRecherchePznSelect(NutzerDefinierteRecherchePZNList owner, string rechercheName, NutzerDefinierteRecherche recherche)
+        public NutzerDefRecherchePznSelect(NutzerDefinierteRecherchePZNList owner, string rechercheName, NutzerDefinierteRecherche recherche = null)
         {
             this.owner = owner;
             this.rechercheName = rechercheName;

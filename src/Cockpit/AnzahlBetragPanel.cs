@@ -65,7 +65,7 @@ namespace De.BradeFen.ApoCDGUILib
                         timer.Tick += Blinken;
                     }
                     blinkEnde = DateTime.Now.AddSeconds(blinkDuration);
-                    timer.Interval = Math.Max(1, blinkInterval);
+                    timer.Interval = blinkInterval;
                     timer.Start();
                 }
                 Invalidate();

@@ -106,7 +106,7 @@ namespace De.BradeFen.ApoCDGUILib
             if (bild == null)
             {
                 using (var f = new Font(Font.FontFamily, r.Height * 0.45F, FontStyle.Bold))
-                    Schreibe(g, zeichen, f, Color.FromArgb((int)(255 * Math.Max(0, Math.Min(1, deckkraft))), farbe), r, StringAlignment.Center, StringAlignment.Center);
+                    Schreibe(g, zeichen, f, Color.FromArgb((int)(255 * deckkraft), farbe), r, StringAlignment.Center, StringAlignment.Center);
                 return;
             }
             using (var a = new ImageAttributes())

@@ -6,13 +6,15 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 
 namespace De.BradeFen.CommonLib
 {
     /// <summary>
     /// Umwandlungen von Datums-, Monats- und Zahlentexten und Bausteine für SQL.
     /// </summary>
-    public static partial class Tools
+    public static class Tools
     {
         private static readonly string[] MONATE = { "Januar", "Februar", "März", "April", "Mai", "Juni",
             "Juli", "August", "September", "Oktober", "November", "Dezember" };
@@ -125,6 +127,15 @@ namespace De.BradeFen.CommonLib
                     sb[i] = (char)('9' - sb[i] + '0');
             }
             return sb.ToString();
+        }
+
+        /// <summary>Setzt alle Einträge der Liste auf state.</summary>
+        public static void setCheckedListBoxStates(CheckedListBoxControl list, CheckState state)
+        {
+            foreach (CheckedListBoxItem item in list.Items)
+            {
+                item.CheckState = state;
+            }
         }
 
         /// <summary>Sucht das Steuerelement mit diesem Namen unter root; null, wenn keines.</summary>

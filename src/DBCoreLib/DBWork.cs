@@ -47,11 +47,11 @@ namespace De.BradeFen.DBCoreLib
         /// <summary>
         /// Führt eine Anweisung ohne Ergebnismenge auf STAMM aus.
         /// </summary>
-        internal static int ausfuehren(string sql, params object[] werte)
+        internal static void ausfuehren(string sql, params object[] werte)
         {
             using (SqlConnection sc = getConnectionForCatalogSTAMM())
             {
-                return befehl(sc, sql, werte).ExecuteNonQuery();
+                befehl(sc, sql, werte).ExecuteNonQuery();
             }
         }
 

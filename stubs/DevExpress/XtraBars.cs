@@ -57,11 +57,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPageGroupItemLinkCollection : List<BarButtonItemLink>
     {
-        public BarButtonItemLink Add(BarButtonItem item)
-        {
-            var l = new BarButtonItemLink(item);
-            base.Add(l);
-            return l;
-        }
+        public void Add(BarButtonItem item) => base.Add(new BarButtonItemLink(item));
     }
 }

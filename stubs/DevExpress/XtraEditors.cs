@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
             base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             Appearance = Dx.Of(this);
         }
-        public new BorderStyles BorderStyle { set => base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        public new BorderStyles BorderStyle { set => base.BorderStyle = System.Windows.Forms.BorderStyle.None; }
         public AppearanceObject Appearance { get; }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -166,10 +166,10 @@ namespace DevExpress.XtraEditors
     /// <summary>Date text box: Text reads dd.MM.yyyy (or "" when empty); typed dates are normalised on leaving.</summary>
     public class DateEdit : TextBox
     {
-        static readonly string[] formats = { "d.M.yyyy", "d.M.yy", "ddMMyyyy", "ddMMyy" };
+        static readonly string[] formats = { "d.M.yyyy", "d.M.yy" };
         public DateEdit() { Properties = new RepositoryItemDateEdit(this); }
         public RepositoryItemDateEdit Properties { get; }
-        public object EditValue { set => Text = value is DateTime d ? Format(d) : value?.ToString(); }
+        public object EditValue { set => Text = value?.ToString(); }
         public DateTime DateTime
         {
             get => Parse(base.Text) ?? DateTime.MinValue;
@@ -200,7 +200,6 @@ namespace DevExpress.XtraEditors
         public string ToolTip { set => Dx.Tip(ref tip).SetToolTip(this, value); }
         public override string Text
         {
-            get => base.Text;
             set
             {
                 int i = Find(value);
@@ -326,7 +325,7 @@ namespace DevExpress.XtraEditors
         public new CheckedItemsCollection CheckedItems { get; }
         public new event Controls.ItemCheckEventHandler ItemCheck;
         public SortOrder SortOrder { set => Sorted = value == SortOrder.Ascending; }
-        public new BorderStyles BorderStyle { set => base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; }
+        public new BorderStyles BorderStyle { set => base.BorderStyle = System.Windows.Forms.BorderStyle.None; }
         public bool HotTrackItems { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
         public AppearanceObject Appearance { get; }
@@ -431,8 +430,7 @@ namespace DevExpress.XtraEditors.Controls
         readonly CheckedListBoxControl o;
         internal CheckedListBoxItemCollection(IList l, CheckedListBoxControl o) { this.l = l; this.o = o; }
         public int Count => l.Count;
-        public void Add(object value) => Add(value, false);
-        public void Add(object value, bool isChecked)
+        public void Add(object value, bool isChecked = false)
         {
             var i = new CheckedListBoxItem { Value = value, State = isChecked ? CheckState.Checked : CheckState.Unchecked, Owner = o };
             if (o != null) o.Add(i);
@@ -480,7 +478,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        readonly TextBox t;
+        protected readonly TextBox t;
         Color ro;
         internal RepositoryItemTextEdit(TextBox t) : base(t)
         {
@@ -488,7 +486,7 @@ namespace DevExpress.XtraEditors.Repository
             AppearanceReadOnly = new AppearanceObject(a => { ro = a.Back; if (t.ReadOnly && !ro.IsEmpty) t.BackColor = ro; });
         }
         public AppearanceObject AppearanceReadOnly { get; }
-        public BorderStyles BorderStyle { set => t.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; }
+        public BorderStyles BorderStyle { set => t.BorderStyle = System.Windows.Forms.BorderStyle.None; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public bool ReadOnly
@@ -503,8 +501,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        readonly TextBox t;
-        internal RepositoryItemMemoEdit(TextBox t) : base(t) { this.t = t; }
+        internal RepositoryItemMemoEdit(TextBox t) : base(t) { }
         public LookAndFeel LookAndFeel { get; } = new LookAndFeel();
         public ScrollBars ScrollBars { set => t.ScrollBars = value; }
     }
@@ -554,7 +551,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         readonly ComboBoxEdit c;
         internal ComboBoxItemCollection(ComboBoxEdit c) { this.c = c; }
-        public int Add(object item) { int i = c.Items.Add(item); c.Sync(); return i; }
+        public void Add(object item) { c.Items.Add(item); c.Sync(); }
         public void AddRange(object[] items) { c.Items.AddRange(items); c.Sync(); }
         public void Insert(int index, object item) { c.Items.Insert(index, item); c.Sync(); }
         public void Clear() => c.Items.Clear();

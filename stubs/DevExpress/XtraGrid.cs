@@ -20,8 +20,8 @@ namespace DevExpress.XtraGrid
 
     public class ViewCollection
     {
-        readonly List<BaseView> views = new List<BaseView>();
-        public void AddRange(BaseView[] items) => views.AddRange(items);
+        // The grid shows its MainView only; the list is not kept.
+        public void AddRange(BaseView[] items) { }
     }
 }
 

@@ -10,8 +10,6 @@ namespace De.BradeFen.CommonLib.Objects
     /// </summary>
     public class Apothekengruppe
     {
-        private List<int> mitglieder;
-
         public Apothekengruppe(int apoGrNr, string apoGruppenname, int apoIK)
         {
             ApoGrNr = apoGrNr;
@@ -36,23 +34,14 @@ namespace De.BradeFen.CommonLib.Objects
         /// <summary>Die IKs der Mitglieder; bei einer Pseudogruppe nur ApoIK.</summary>
         public List<int> getApoIKApothekenMitglieder()
         {
-            if (mitglieder == null)
+            if (isPseudoGruppe())
+                return new List<int> { ApoIK };
+            List<int> liste = new List<int>();
+            foreach (object[] zeile in DBWork.abfragen("SELECT ApoIK FROM ApothekengruppenMitglieder WHERE ApoGrNr = @p0", ApoGrNr))
             {
-                List<int> liste = new List<int>();
-                if (isPseudoGruppe())
-                {
-                    liste.Add(ApoIK);
-                }
-                else
-                {
-                    foreach (object[] zeile in DBWork.abfragen("SELECT ApoIK FROM ApothekengruppenMitglieder WHERE ApoGrNr = @p0", ApoGrNr))
-                    {
-                        liste.Add(Convert.ToInt32(zeile[0]));
-                    }
-                }
-                mitglieder = liste;
+                liste.Add(Convert.ToInt32(zeile[0]));
             }
-            return mitglieder;
+            return liste;
         }
 
         /// <summary>Die Pseudogruppe der Apotheke; null, wenn es keine gibt.</summary>

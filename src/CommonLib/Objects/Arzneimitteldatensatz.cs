@@ -40,23 +40,16 @@ namespace De.BradeFen.CommonLib.Objects
         internal static T getCached<T>(string tabelle, long pzn, int datum) where T : Arzneimitteldatensatz, new()
         {
             string schluessel = tabelle + "/" + pzn + "/" + datum;
-            lock (cache)
-            {
-                Arzneimitteldatensatz satz;
-                if (!cache.TryGetValue(schluessel, out satz))
-                {
-                    satz = laden<T>(tabelle, pzn, datum);
-                    cache[schluessel] = satz;
-                }
-                return (T)satz;
-            }
+            Arzneimitteldatensatz satz;
+            if (!cache.TryGetValue(schluessel, out satz))
+                cache[schluessel] = satz = laden<T>(tabelle, pzn, datum);
+            return (T)satz;
         }
 
         private static T laden<T>(string tabelle, long pzn, int datum) where T : Arzneimitteldatensatz, new()
         {
-            List<object[]> zeilen = DBWork.abfragen("SELECT Kurzname, Form, Menge, Einheit FROM " + tabelle + " WHERE PZN = @p0"
-                + (datum == 0 ? "" : " AND GueltigAb <= @p1") + " ORDER BY GueltigAb DESC",
-                datum == 0 ? new object[] { Convert.ToInt32(pzn) } : new object[] { Convert.ToInt32(pzn), datum });
+            List<object[]> zeilen = DBWork.abfragen("SELECT Kurzname, Form, Menge, Einheit FROM " + tabelle + " WHERE PZN = @p0 AND GueltigAb <= @p1 ORDER BY GueltigAb DESC",
+                Convert.ToInt32(pzn), datum == 0 ? int.MaxValue : datum);
             if (zeilen.Count == 0)
                 return null;
             object[] z = zeilen[0];

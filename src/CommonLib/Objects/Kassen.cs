@@ -25,16 +25,10 @@ namespace De.BradeFen.CommonLib.Objects
         /// <summary>Wie getKasseForKassenIK; jede IK wird nur einmal gelesen.</summary>
         public static Kassen getKasseForKassenIKCached(int ik)
         {
-            lock (cache)
-            {
-                Kassen kasse;
-                if (!cache.TryGetValue(ik, out kasse))
-                {
-                    kasse = getKasseForKassenIK(ik);
-                    cache[ik] = kasse;
-                }
-                return kasse;
-            }
+            Kassen kasse;
+            if (!cache.TryGetValue(ik, out kasse))
+                cache[ik] = kasse = getKasseForKassenIK(ik);
+            return kasse;
         }
     }
 }

@@ -24,8 +24,8 @@ namespace De.BradeFen.CommonLib.Objects
 
         public List<NutzerDefinierteRecherchePzn> PznList { get; private set; }
 
-        /// <summary>Die Auswahl wurde abgebrochen.</summary>
-        public bool IsCanceled { get; set; }
+        /// <summary>Immer false: eine abgebrochene Auswahl liefert keine Recherche.</summary>
+        public bool IsCanceled { get; }
 
         /// <summary>Alle Listen nach Namen, jede mit ihren PZNs.</summary>
         public static List<NutzerDefinierteRecherche> GetAllNutzerDefinierteRecherche()

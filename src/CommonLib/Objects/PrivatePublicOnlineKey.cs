@@ -26,7 +26,7 @@ namespace De.BradeFen.CommonLib.Objects
         internal static List<PrivatePublicOnlineKey> laden()
         {
             List<PrivatePublicOnlineKey> liste = new List<PrivatePublicOnlineKey>();
-            foreach (object[] z in DBWork.abfragen("SELECT ApoIK, ApothekenName, Bundesland, IsBelegerfassung, IsEasytaxRezeptKontrolleTester, IsCSVBestandsabgleich, IsBestandsabgleichTester FROM PrivatePublicOnlineKey ORDER BY ApoIK"))
+            foreach (object[] z in DBWork.abfragen("SELECT ApoIK, ApothekenName, Bundesland, IsBelegerfassung, IsEasytaxRezeptKontrolleTester, IsCSVBestandsabgleich, IsBestandsabgleichTester FROM PrivatePublicOnlineKey"))
             {
                 PrivatePublicOnlineKey key = new PrivatePublicOnlineKey();
                 key.ApoIK = Convert.ToInt32(z[0]);

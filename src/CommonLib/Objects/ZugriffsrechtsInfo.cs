@@ -12,7 +12,7 @@ namespace De.BradeFen.CommonLib.Objects
     public class ZugriffsrechtsInfo
     {
         private readonly int benutzerNr = -1;
-        private readonly int benutzergruppenNr = -1;
+        private readonly int benutzergruppenNr;
         private List<int> allowedApothekengruppenNrnListe;
         private bool isAlleErlaubt;
 
