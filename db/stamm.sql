@@ -31,8 +31,8 @@ CREATE TABLE OnlineArzneimittel (PZN INT, GueltigAb INT, Kurzname NVARCHAR(100),
 
 -- Nutzerdefinierte PZN-Listen und ihr PZN-Bestand
 CREATE TABLE NutzerDefRecherche (PZNId INT, RechercheName NVARCHAR(100));
-CREATE TABLE NutzerDefRecherchePZN (PZNId INT, PZN INT);
-CREATE TABLE NutzerDefPzn (PZN INT, Bezeichnung NVARCHAR(100));
+CREATE TABLE NutzerDefRecherchePZN (PZNId INT, PZN BIGINT);
+CREATE TABLE NutzerDefPzn (PZN BIGINT, Bezeichnung NVARCHAR(100));
 
 -- "Nicht wieder anzeigen" und Aufträge des Apo-Abgleichs
 CREATE TABLE DontShowDocNr (BenutzerNr INT, DocNr INT);

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft SQL Server, written for this project: rewrites the T-SQL spellings the project
-// sends into DuckDB SQL (IsNull, Convert, DELETE/INSERT without FROM/INTO, T-SQL types, @parameters).
+// sends into DuckDB SQL (IsNull, Convert, COUNT, DELETE/INSERT without FROM/INTO, T-SQL types, @parameters).
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -45,6 +45,7 @@ static class TSql
         string s = Regex.Replace(sb.ToString(), @"(?im)^\s*GO\s*$", ";");
         s = Convert(s);
         s = Regex.Replace(s, @"(?i)\bIsNull\s*\(", "COALESCE(");
+        s = Regex.Replace(s, @"(?i)\bCOUNT\s*\(([^()]*)\)", "CAST(COUNT($1) AS INT)"); // T-SQL's COUNT is an int
         s = Regex.Replace(s, @"(?i)\b(BIT|DATETIME2?|SMALLDATETIME|N?VARCHAR|N?CHAR|NTEXT)\b(\s*\(\s*(\d+|MAX)\s*\))?",
             m => m.Groups[1].Value.ToUpperInvariant() switch { "BIT" => "BOOLEAN", "DATETIME" or "DATETIME2" or "SMALLDATETIME" => "TIMESTAMP", _ => "VARCHAR" });
         s = Regex.Replace(s, @"(?im)(^|;)(\s*)DELETE\s+(?!FROM\b)", "$1$2DELETE FROM ");

@@ -250,7 +250,7 @@ class Tds
         }
     }
 
-    // Column types as T-SQL gives them: i int, b bit, f float, d decimal, t datetime, s nvarchar(max).
+    // Column types as T-SQL gives them: i int, l bigint, b bit, f float, d decimal, t datetime, s nvarchar(max).
     int Result(DuckDBDataReader rd)
     {
         int n = rd.FieldCount;
@@ -261,7 +261,7 @@ class Tds
             var t = rd.GetFieldType(i);
             kinds[i] = t == typeof(bool) ? 'b' : t == typeof(decimal) ? 'd' : t == typeof(double) || t == typeof(float) ? 'f'
                 : t == typeof(DateTime) || t == typeof(DateOnly) || t == typeof(DateTimeOffset) ? 't'
-                : t == typeof(BigInteger) || t.IsPrimitive && t != typeof(char) ? 'i' : 's';
+                : t == typeof(long) ? 'l' : t == typeof(BigInteger) || t.IsPrimitive && t != typeof(char) ? 'i' : 's';
         }
         var rows = new List<object[]>();
         while (rd.Read())
@@ -283,6 +283,7 @@ class Tds
             w.Write(kinds[i] switch
             {
                 'i' => new byte[] { 0x26, 4 },
+                'l' => new byte[] { 0x26, 8 },
                 'b' => new byte[] { 0x68, 1 },
                 'f' => new byte[] { 0x6D, 8 },
                 'd' => new byte[] { 0x6A, 17, 38, (byte)scale[i] },
@@ -308,6 +309,10 @@ class Tds
                     case 'i':
                         w.Write((byte)4);
                         w.Write(v is BigInteger bi ? (int)bi : Convert.ToInt32(v));
+                        break;
+                    case 'l':
+                        w.Write((byte)8);
+                        w.Write((long)v);
                         break;
                     case 'b':
                         w.Write((byte)1);

@@ -51,12 +51,12 @@ namespace ApoCDGUILib.Tests
 
         public void Dispose() => host.Close();
 
-        private static void Pzn(int pzn, string bezeichnung) => Sql("INSERT INTO NutzerDefPzn VALUES (@p0, @p1)", pzn, bezeichnung);
+        private static void Pzn(long pzn, string bezeichnung) => Sql("INSERT INTO NutzerDefPzn VALUES (@p0, @p1)", pzn, bezeichnung);
 
-        private static void Liste(int id, string name, params int[] pzns)
+        private static void Liste(int id, string name, params long[] pzns)
         {
             Sql("INSERT INTO NutzerDefRecherche VALUES (@p0, @p1)", id, name);
-            foreach (int pzn in pzns)
+            foreach (long pzn in pzns)
                 Sql("INSERT INTO NutzerDefRecherchePZN VALUES (@p0, @p1)", id, pzn);
         }
 
@@ -100,8 +100,8 @@ namespace ApoCDGUILib.Tests
         public void Auswaehlen_GibtListeMitPznsZurueck_LeereListeNull()
         {
             Pzn(1100001, "Testmittel A");
-            Pzn(1100002, "Testmittel B");
-            Liste(110001, "11 Auswahl", 1100001, 1100002);
+            Pzn(9999999998, "Testmittel B");
+            Liste(110001, "11 Auswahl", 1100001, 9999999998);
             Liste(110002, "11 Leer");
             int zeilen = 0;
             var gewaehlt = Listendialog(f =>
@@ -112,7 +112,7 @@ namespace ApoCDGUILib.Tests
             });
             Assert.Equal(2, zeilen);
             Assert.Equal("11 Auswahl", gewaehlt.RechercheName);
-            Assert.Equal(new[] { "1100001 Testmittel A", "1100002 Testmittel B" }, gewaehlt.PznList.Select(p => p.Pzn + " " + p.Description));
+            Assert.Equal(new[] { "1100001 Testmittel A", "9999999998 Testmittel B" }, gewaehlt.PznList.Select(p => p.Pzn + " " + p.Description));
             Assert.Null(Listendialog(f =>
             {
                 Waehle(f, "11 Leer");
@@ -150,7 +150,7 @@ namespace ApoCDGUILib.Tests
             Assert.Contains("existiert bereit", vergeben);
             Assert.Contains("Bezeichnung", zuKurz);
             Assert.Equal("11 Neu", neu.RechercheName);
-            Assert.Equal(new object[] { 1100011 }, PznsDerListe("11 Neu"));
+            Assert.Equal(new object[] { 1100011L }, PznsDerListe("11 Neu"));
         }
 
         [Fact]
@@ -172,7 +172,7 @@ namespace ApoCDGUILib.Tests
                         pzn.Text = "1100021";
                         bezeichnung.Text = "Doppelt";
                         vorhanden = Meldung(() => Klick(ein, "btnUebernehmen"));
-                        pzn.Text = "1100022";
+                        pzn.Text = "9999999999";
                         bezeichnung.Text = "ab";
                         zuKurz = Meldung(() => Klick(ein, "btnUebernehmen"));
                         bezeichnung.Text = "Testmittel E";
@@ -188,9 +188,9 @@ namespace ApoCDGUILib.Tests
             });
             Assert.Contains("existiert bereit", vorhanden);
             Assert.Contains("- Bezeichnung", zuKurz);
-            Assert.Equal(new[] { "1100022  Testmittel E" }, inDerListe);
-            Assert.Equal(new object[] { "Testmittel E" }, Sql("SELECT Bezeichnung FROM NutzerDefPzn WHERE PZN = @p0", 1100022).Select(z => z[0]));
-            Assert.Equal(new object[] { 1100022 }, PznsDerListe("11 Bearbeiten"));
+            Assert.Equal(new[] { "9999999999  Testmittel E" }, inDerListe);
+            Assert.Equal(new object[] { "Testmittel E" }, Sql("SELECT Bezeichnung FROM NutzerDefPzn WHERE PZN = @p0", 9999999999).Select(z => z[0]));
+            Assert.Equal(new object[] { 9999999999 }, PznsDerListe("11 Bearbeiten"));
         }
 
         [Fact]

@@ -69,7 +69,7 @@ namespace De.BradeFen.CommonLib.Objects
             NutzerDefinierteRecherche recherche = new NutzerDefinierteRecherche(pznId, rechercheName);
             foreach (NutzerDefinierteRecherchePzn pzn in pznList)
             {
-                DBWork.ausfuehren("INSERT INTO NutzerDefRecherchePZN (PZNId, PZN) VALUES (@p0, @p1)", pznId, Convert.ToInt32(pzn.Pzn));
+                DBWork.ausfuehren("INSERT INTO NutzerDefRecherchePZN (PZNId, PZN) VALUES (@p0, @p1)", pznId, pzn.Pzn);
                 recherche.PznList.Add(pzn);
             }
             return recherche;

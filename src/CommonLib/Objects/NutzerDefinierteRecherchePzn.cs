@@ -21,13 +21,13 @@ namespace De.BradeFen.CommonLib.Objects
 
         public static bool PZNExist(long pzn)
         {
-            return DBWork.abfragen("SELECT PZN FROM NutzerDefPzn WHERE PZN = @p0", Convert.ToInt32(pzn)).Count > 0;
+            return DBWork.abfragen("SELECT PZN FROM NutzerDefPzn WHERE PZN = @p0", pzn).Count > 0;
         }
 
         /// <summary>Nimmt die PZN in den Bestand auf und liefert sie.</summary>
         public static NutzerDefinierteRecherchePzn writePznInDB(long pzn, string bezeichnung)
         {
-            DBWork.ausfuehren("INSERT INTO NutzerDefPzn (PZN, Bezeichnung) VALUES (@p0, @p1)", Convert.ToInt32(pzn), bezeichnung);
+            DBWork.ausfuehren("INSERT INTO NutzerDefPzn (PZN, Bezeichnung) VALUES (@p0, @p1)", pzn, bezeichnung);
             return new NutzerDefinierteRecherchePzn(pzn, bezeichnung);
         }
 
