@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Text;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -77,11 +78,31 @@ namespace DevExpress.XtraEditors
         public string ToolTip { set => Dx.Tip(ref tip).SetToolTip(this, value); }
         public string ToolTipTitle { set => Dx.Tip(ref tip).ToolTipTitle = value; }
         public ToolTipIconType ToolTipIconType { set => Dx.Tip(ref tip).ToolTipIcon = Dx.Icon(value); }
+        bool painting;
         /// <summary>Reads back what was set, markup included; with AllowHtmlString the tags are not shown.</summary>
         public override string Text
         {
-            get => raw ?? base.Text;
+            get => painting ? "" : raw ?? base.Text;
             set { raw = value; base.Text = html ? Dx.StripTags(value) : value; }
+        }
+        // Label paints what Text reads back and leaves out a line taller than the control: the shown text is drawn
+        // here instead, cut off at the bounds as DevExpress does.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            painting = true;
+            try { base.OnPaint(e); } finally { painting = false; }
+            int a = (int)TextAlign;
+            using (var sf = new StringFormat { HotkeyPrefix = UseMnemonic ? HotkeyPrefix.Show : HotkeyPrefix.None })
+            using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                sf.Alignment = (a & 0x111) != 0 ? StringAlignment.Near : (a & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
+                sf.LineAlignment = a < 0x10 ? StringAlignment.Near : a < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+                if (AutoSize) sf.FormatFlags = StringFormatFlags.NoWrap;
+                Rectangle r = new Rectangle(Padding.Left, Padding.Top, ClientSize.Width - Padding.Horizontal, ClientSize.Height - Padding.Vertical);
+                int h = (int)Math.Ceiling(e.Graphics.MeasureString(base.Text, Font, r.Width, sf).Height);
+                if (h > r.Height) { r.Height = h; sf.LineAlignment = StringAlignment.Near; }
+                e.Graphics.DrawString(base.Text, Font, b, r, sf);
+            }
         }
         protected override void OnTextChanged(EventArgs e) { FitHeight(); base.OnTextChanged(e); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
@@ -109,11 +130,18 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; }
         public SimpleButtonImageOptions ImageOptions { get; }
+        bool painting;
         public DefaultBoolean AllowHtmlDraw { set { html = value == DefaultBoolean.True; Text = raw; } }
+        /// <summary>Reads back what was set; Button paints what Text reads, so while painting it gives the shown text.</summary>
         public override string Text
         {
-            get => raw ?? base.Text;
+            get => painting ? base.Text : raw ?? base.Text;
             set { raw = value; base.Text = html ? Dx.StripTags(value) : value; }
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            painting = true;
+            try { base.OnPaint(e); } finally { painting = false; }
         }
     }
 
