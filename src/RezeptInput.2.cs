@@ -40,7 +40,9 @@ namespace De.BradeFen.ApoCDGUILib {
             deGeborenBis.Text = null;
             deGeborenVon.Text = null;
             deAbgabeVon.Text = null;
+            deAbgabeBis.Text = null;
             deSendVon.Text = null;
+            deSendBis.Text = null;
             deAusstelldatum.Text = null;
 
             // Each handler is called directly because SelectedIndexChanged does not fire when the
@@ -118,6 +120,7 @@ namespace De.BradeFen.ApoCDGUILib {
         {
             // The "bis" input is hidden first, so leaving the range choice removes it.
             tfGesamtBruttoBis.Visible = false;
+            labGesamtBruttoVon.Visible = false;
             labGesamtBruttoBis.Visible = false;
             switch (cbGesamtBrutto.SelectedIndex)
             {

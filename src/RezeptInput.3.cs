@@ -14,6 +14,8 @@ public partial class RezeptInput : RezeptHintergrund
     public string getSqlStatementOnline()
     {
         bool demodaten = isDemoApoIKVorhanden();
+        SqlParameterWerte.Clear();
+        sqlParameterPrefix = ":";
         StringBuilder sqlStm = new StringBuilder();
 
         if (ceKasse.Checked)
@@ -32,7 +34,7 @@ public partial class RezeptInput : RezeptHintergrund
                 {
                     kostentraeger = kostentraeger.Substring(0, kostentraeger.Length -1);
                 }
-                sqlStm.AppendLine(" AND F01_Kasse IN (" + kostentraeger + ")");
+                sqlStm.AppendLine(" AND F01_Kasse IN (" + sqlParameterListe("Kasse", kostentraeger) + ")");
             }
         }
 
@@ -46,18 +48,21 @@ public partial class RezeptInput : RezeptHintergrund
                 {
                     //Sind sowohl Arzt also auch Betriebsstätten Nr. vorhanden, so ist der Arzt die Suchgrundlage:
                     sqlStm.AppendLine("---Betriebstätten Nr. und Arzt Nr mergen.---");
+                    arztInBetrStMitgemerrt = true;
 
                     if (demodaten)
                     {
-                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text) + ") AND F73_VAENDG_BEDRUCKUNG = 'J') ");
+                        string aerzte = sqlParameterListe("Arzt", Tools.getValuesForArztBetrStDemodaten(tfArzt.Text));
+                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + sqlParameterListe("Betriebsstaette", Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text)) + ") AND F73_VAENDG_BEDRUCKUNG = 'J') ");
                         sqlStm.AppendLine("      OR");
-                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + Tools.getValuesForArztBetrStDemodaten(tfArzt.Text) + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + Tools.getValuesForArztBetrStDemodaten(tfArzt.Text) + ") ) ) ) )");
+                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + aerzte + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + aerzte + ") ) ) ) )");
                     }
                     else
                     {
-                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + tfBetriebsstaette.Text + ") AND F73_VAENDG_BEDRUCKUNG = 'J') ");
+                        string aerzte = sqlParameterListe("Arzt", tfArzt.Text);
+                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + sqlParameterListe("Betriebsstaette", tfBetriebsstaette.Text) + ") AND F73_VAENDG_BEDRUCKUNG = 'J') ");
                         sqlStm.AppendLine("      OR");
-                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + tfArzt.Text + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + tfArzt.Text + ") ) ) ) )");
+                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + aerzte + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + aerzte + ") ) ) ) )");
                     }
                 }else
                 {
@@ -67,15 +72,17 @@ public partial class RezeptInput : RezeptHintergrund
 
                     if (demodaten)
                     {
-                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text) + ") AND F73_VAENDG_BEDRUCKUNG = 'J') ");
+                        string betriebsstaetten = sqlParameterListe("Betriebsstaette", Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text));
+                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + betriebsstaetten + ") AND F73_VAENDG_BEDRUCKUNG = 'J') ");
                         sqlStm.AppendLine("      OR");
-                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text) + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text) + ") ) ) ) )");
+                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + betriebsstaetten + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + betriebsstaetten + ") ) ) ) )");
                     }
                     else
                     {
-                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + tfBetriebsstaette.Text + ")AND F73_VAENDG_BEDRUCKUNG = 'J') ");
+                        string betriebsstaetten = sqlParameterListe("Betriebsstaette", tfBetriebsstaette.Text);
+                        sqlStm.AppendLine(" AND ( (To_Number(Nvl(F71_BETRIEBSSTAETTE, '0')) IN (" + betriebsstaetten + ")AND F73_VAENDG_BEDRUCKUNG = 'J') ");
                         sqlStm.AppendLine("      OR");
-                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + tfBetriebsstaette.Text + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + tfBetriebsstaette.Text + ") ) ) ) )");
+                        sqlStm.AppendLine("     ( (Nvl(F72_ARZT, 0) IN (" + betriebsstaetten + ") OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + betriebsstaetten + ") ) ) ) )");
                     }
                 }
 
@@ -89,14 +96,14 @@ public partial class RezeptInput : RezeptHintergrund
                         //--Suche über den Regionalkennzeichen mit Größer gleich 10 und kleiner 1000 d.h. 
                         //--Suche nach einem bestimmten Regionalkennzeichen (interface 'Betriebstättennummer' wird abfragt): 
                         //--Ab Genaueigkeit 6 Ziffern
-                        sqlStm.AppendLine(" AND Floor(To_Number(Nvl(F71_BETRIEBSSTAETTE, '0'))/100) = " + Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text));
+                        sqlStm.AppendLine(" AND Floor(To_Number(Nvl(F71_BETRIEBSSTAETTE, '0'))/100) = " + sqlParameter("Betriebsstaette", Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text)));
 
                     }
                     if (tfBetriebsstaette.Text.Length >= 7 && tfBetriebsstaette.Text.Length <= 9)
                     {
                         //--Suche nach eine bestimmten Betriebsstätte/Arzt-Nummer (Betriebsstätte/Arzt als LIKE)
                         //--Bei 6 Ziffern sind die letzten beiden automatisch auf 0 gesetzt 
-                        sqlStm.AppendLine(" AND To_Char(Nvl(F71_BETRIEBSSTAETTE, '0')) LIKE '" + Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text).Substring(0, 7) + "%'");
+                        sqlStm.AppendLine(" AND To_Char(Nvl(F71_BETRIEBSSTAETTE, '0')) LIKE " + sqlParameter("Betriebsstaette", Tools.getValuesForArztBetrStDemodaten(tfBetriebsstaette.Text).Substring(0, 7) + "%"));
                     }
                     if (tfBetriebsstaette.Text.Length > 9)
                     {
@@ -118,7 +125,7 @@ public partial class RezeptInput : RezeptHintergrund
                         //--Suche über den Regionalkennzeichen mit Größer gleich 10 und kleiner 1000 d.h. 
                         //--Suche nach einem bestimmten Regionalkennzeichen (interface 'Betriebstättennummer' wird abfragt): 
                         //--Ab Genaueigkeit 6 Ziffern
-                        sqlStm.AppendLine(" AND Floor(To_Number(Nvl(F71_BETRIEBSSTAETTE, '0'))/100) = " + tfBetriebsstaette.Text);
+                        sqlStm.AppendLine(" AND Floor(To_Number(Nvl(F71_BETRIEBSSTAETTE, '0'))/100) = " + sqlParameter("Betriebsstaette", tfBetriebsstaette.Text));
 
                     } if (tfBetriebsstaette.Text.Length >= 7 && tfBetriebsstaette.Text.Length <= 9) {
                         //--Suche nach eine bestimmten Betriebsstätte/Arzt-Nummer (Betriebsstätte/Arzt als LIKE)
@@ -130,7 +137,7 @@ public partial class RezeptInput : RezeptHintergrund
                             "     END \n" +
                             " ELSE CASE WHEN LAENGE_ARZTFELD = 7 THEN SUBSTR(LPAD(F04_ARZT_ALT, LAENGE_ARZTFELD, '0'), 1, 7) || '00' ELSE LPAD(F04_ARZT_ALT, LAENGE_ARZTFELD, '0') END \n" +
                             " END " +
-                                "  LIKE '" + tfBetriebsstaette.Text.Substring(0, 7) + "%'");
+                                "  LIKE " + sqlParameter("Betriebsstaette", tfBetriebsstaette.Text.Substring(0, 7) + "%"));
 
                     }
                     if (tfBetriebsstaette.Text.Length > 9) {
@@ -152,15 +159,17 @@ public partial class RezeptInput : RezeptHintergrund
         {
             if (demodaten)
             {
-                sqlStm.AppendLine(" AND ( (Nvl(F72_ARZT, 0) IN (" + Tools.getValuesForArztBetrStDemodaten(tfArzt.Text) + ") ");
-                sqlStm.AppendLine("      OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + Tools.getValuesForArztBetrStDemodaten(tfArzt.Text) + ") )");
+                string aerzte = sqlParameterListe("Arzt", Tools.getValuesForArztBetrStDemodaten(tfArzt.Text));
+                sqlStm.AppendLine(" AND ( (Nvl(F72_ARZT, 0) IN (" + aerzte + ") ");
+                sqlStm.AppendLine("      OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + aerzte + ") )");
                 sqlStm.AppendLine("      ) )");
 
 
             } else
             {
-                sqlStm.AppendLine(" AND ( (Nvl(F72_ARZT, 0) IN (" + tfArzt.Text + ") ");
-                sqlStm.AppendLine("      OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + tfArzt.Text + ") )");
+                string aerzte = sqlParameterListe("Arzt", tfArzt.Text);
+                sqlStm.AppendLine(" AND ( (Nvl(F72_ARZT, 0) IN (" + aerzte + ") ");
+                sqlStm.AppendLine("      OR (F73_VAENDG_BEDRUCKUNG != 'J' AND Nvl(F04_ARZT_ALT, 0) IN (" + aerzte + ") )");
                 sqlStm.AppendLine("      ) )");
             }
         }
@@ -284,7 +293,7 @@ public partial class RezeptInput : RezeptHintergrund
             //-- TA1_BELEGNUMMER + ABRECHNUNGSMONAT
             String bnr = teBelegnummer.Text.Substring(3, 8);
             String am = teBelegnummer.Text.Substring(0, 3);
-            sqlStm.AppendLine(" AND TA1_BELEGNUMMER = " + bnr + " AND Abrechnungsmonat = " + Tools.getSNIAbrechnungMonatForJMM(am));
+            sqlStm.AppendLine(" AND TA1_BELEGNUMMER = " + sqlParameter("TA1Belegnummer", bnr) + " AND Abrechnungsmonat = " + sqlParameter("Abrechnungsmonat", Tools.getSNIAbrechnungMonatForJMM(am)));
         }
 
         bool onlyERezepte = false;
@@ -307,12 +316,12 @@ public partial class RezeptInput : RezeptHintergrund
 
         if (tfPicNr.Text.Length > 0)
         {
-            sqlStm.AppendLine(" AND PIC IN (" + tfPicNr.Text + ")");
+            sqlStm.AppendLine(" AND PIC IN (" + sqlParameterListe("PIC", tfPicNr.Text) + ")");
         }
 
         if (tfTA1.Text.Length > 0)
         {
-            sqlStm.AppendLine(" AND TA1_BELEGNUMMER IN (" + tfTA1.Text + ")");
+            sqlStm.AppendLine(" AND TA1_BELEGNUMMER IN (" + sqlParameterListe("TA1Belegnummer", tfTA1.Text) + ")");
         }
 
         if (ceBVG.Checked)
@@ -452,7 +461,8 @@ public partial class RezeptInput : RezeptHintergrund
 
         if (tfFaktor.Text.Length > 0)
         {
-            sqlStm.AppendLine(" AND (F21_FAKTOR " + cbFaktor.Text + tfFaktor.Text + " OR F22_FAKTOR " + cbFaktor.Text + tfFaktor.Text + " OR F23_FAKTOR " + cbFaktor.Text + tfFaktor.Text + " OR F33_FAKTOR " + cbFaktor.Text + tfFaktor.Text + " OR F34_FAKTOR " + cbFaktor.Text + tfFaktor.Text +  " OR F35_FAKTOR " + cbFaktor.Text + tfFaktor.Text + " OR F36_FAKTOR " + cbFaktor.Text + tfFaktor.Text + ") ");
+            string faktor = sqlParameter("Faktor", tfFaktor.Text);
+            sqlStm.AppendLine(" AND (F21_FAKTOR " + cbFaktor.Text + faktor + " OR F22_FAKTOR " + cbFaktor.Text + faktor + " OR F23_FAKTOR " + cbFaktor.Text + faktor + " OR F33_FAKTOR " + cbFaktor.Text + faktor + " OR F34_FAKTOR " + cbFaktor.Text + faktor +  " OR F35_FAKTOR " + cbFaktor.Text + faktor + " OR F36_FAKTOR " + cbFaktor.Text + faktor + ") ");
         }
 
         if (tfTaxe.Text.Length > 0)
@@ -501,19 +511,19 @@ public partial class RezeptInput : RezeptHintergrund
             if (tbVonMuster16ID.Text.Length > 0 && tbBisMuster16ID.Text.Length > 0)
             {
                 //--Suche über einem Zeitraum (BETWEEN):
-                sqlStm.AppendLine(" AND F128_Muster16ID BETWEEN " + tbVonMuster16ID.Text + " AND " + tbBisMuster16ID.Text);
+                sqlStm.AppendLine(" AND F128_Muster16ID BETWEEN " + sqlParameter("Muster16ID", tbVonMuster16ID.Text) + " AND " + sqlParameter("Muster16ID", tbBisMuster16ID.Text));
             }
             else
             {
                 //-- Einzelne IDs:
                 if (tbVonMuster16ID.Text.Length > 0)
                 {
-                    sqlStm.AppendLine(" AND F128_Muster16ID = " + tbVonMuster16ID.Text);
+                    sqlStm.AppendLine(" AND F128_Muster16ID = " + sqlParameter("Muster16ID", tbVonMuster16ID.Text));
                 }
 
                 if (tbBisMuster16ID.Text.Length > 0)
                 {
-                    sqlStm.AppendLine(" AND F128_Muster16ID = " + tbBisMuster16ID.Text);
+                    sqlStm.AppendLine(" AND F128_Muster16ID = " + sqlParameter("Muster16ID", tbBisMuster16ID.Text));
                 }
             }
         }//if1

@@ -7,6 +7,7 @@ using System.Text;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.ApoCDGUILib.Exceptions;
 using System.Linq;
+using System.Globalization;
 
 namespace De.BradeFen.ApoCDGUILib
 {
@@ -16,6 +17,8 @@ namespace De.BradeFen.ApoCDGUILib
         {
             String apoIKList = getSelectedApoIKsKommaSeparated();
             if (apoIKList == null || apoIKList.Length < 9) throw new UnvollstaendigeAngabenException("Sie haben noch KEINE Apotheke(n) oder Apothekengruppe(n) ausgewählt!");
+            SqlParameterWerte.Clear();
+            sqlParameterPrefix = "@";
             StringBuilder whereBedingungen = new StringBuilder();
             if (ceKasse.Checked)
             {
@@ -34,7 +37,7 @@ namespace De.BradeFen.ApoCDGUILib
                     {
                         versKennAbr = versKennAbr.Substring(0, versKennAbr.Length - 1);
                     }
-                    whereBedingungen.AppendLine(" AND KassenNrVersAusweis IN (" + versKennAbr + ")");
+                    whereBedingungen.AppendLine(" AND KassenNrVersAusweis IN (" + sqlParameterListe("KassenNr", versKennAbr) + ")");
                 }
             }
             bool suchByBothBaArzt = false;
@@ -44,19 +47,21 @@ namespace De.BradeFen.ApoCDGUILib
                 {
                     if (tfArzt.Text.Length > 0)
                     {
+                        String aerzte = sqlParameterListe("Arzt", tfArzt.Text);
                         whereBedingungen.AppendLine(" AND (");
-                        whereBedingungen.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + tfBetriebsstaette.Text + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
+                        whereBedingungen.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + sqlParameterListe("Betriebsstaette", tfBetriebsstaette.Text) + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
                         whereBedingungen.AppendLine("     OR");
-                        whereBedingungen.AppendLine("       (Convert(Int, ArztNr) IN (" + tfArzt.Text + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + tfArzt.Text + ") ))");
+                        whereBedingungen.AppendLine("       (Convert(Int, ArztNr) IN (" + aerzte + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + aerzte + ") ))");
                         whereBedingungen.AppendLine("     )");
                         suchByBothBaArzt = true;
                     }
                     else
                     {
+                        String betriebsstaetten = sqlParameterListe("Betriebsstaette", tfBetriebsstaette.Text);
                         whereBedingungen.AppendLine(" AND (");
-                        whereBedingungen.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + tfBetriebsstaette.Text + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
+                        whereBedingungen.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + betriebsstaetten + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
                         whereBedingungen.AppendLine("     OR");
-                        whereBedingungen.AppendLine("       (Convert(Int, ArztNr) IN (" + tfBetriebsstaette.Text + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + tfBetriebsstaette.Text + ") ))");
+                        whereBedingungen.AppendLine("       (Convert(Int, ArztNr) IN (" + betriebsstaetten + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + betriebsstaetten + ") ))");
                         whereBedingungen.AppendLine("     )");
                         suchByBothBaArzt = true;
                     }
@@ -65,7 +70,7 @@ namespace De.BradeFen.ApoCDGUILib
                 {
                     if (tfBetriebsstaette.Text.Length < 7)
                     {   
-                        whereBedingungen.AppendLine(" AND Convert(Int, BetriebsstaettenNr)/100 = " + tfBetriebsstaette.Text);
+                        whereBedingungen.AppendLine(" AND Convert(Int, BetriebsstaettenNr)/100 = " + sqlParameter("Betriebsstaette", tfBetriebsstaette.Text));
                     }
                     if (tfBetriebsstaette.Text.Length >= 7 && tfBetriebsstaette.Text.Length <= 9)
                     {
@@ -79,8 +84,9 @@ namespace De.BradeFen.ApoCDGUILib
             }
             if (tfArzt.Text.Length > 0 && !suchByBothBaArzt)
             {
-                whereBedingungen.AppendLine(" AND (Convert(Int, ArztNr) IN (" + tfArzt.Text + ")");
-                whereBedingungen.AppendLine("      OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + tfArzt.Text + ") )");
+                String aerzte = sqlParameterListe("Arzt", tfArzt.Text);
+                whereBedingungen.AppendLine(" AND (Convert(Int, ArztNr) IN (" + aerzte + ")");
+                whereBedingungen.AppendLine("      OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + aerzte + ") )");
                 whereBedingungen.AppendLine("     )");
             }
             if (tfKunde.Text.Length > 0)
@@ -187,15 +193,15 @@ namespace De.BradeFen.ApoCDGUILib
 
                 String belegnr = teBelegnummer.Text.Substring(3, 8);
                 String apoIdent = teBelegnummer.Text.Substring(0, 3);
-                whereBedingungen.AppendLine(" AND TA1LfdNr = " + belegnr + " AND JJMM = " + Tools.getJJMMforJMM(apoIdent));
+                whereBedingungen.AppendLine(" AND TA1LfdNr = " + sqlParameter("TA1LfdNr", belegnr) + " AND JJMM = " + sqlParameter("JJMM", Tools.getJJMMforJMM(apoIdent)));
             }
             if (tfPicNr.Text.Length > 0)
             {
-                whereBedingungen.AppendLine(" AND PIC IN (" + tfPicNr.Text + ")");
+                whereBedingungen.AppendLine(" AND PIC IN (" + sqlParameterListe("PIC", tfPicNr.Text) + ")");
             }
             if (tfTA1.Text.Length > 0)
             {
-                whereBedingungen.AppendLine(" AND TA1LfdNr IN (" + tfTA1.Text + ")");
+                whereBedingungen.AppendLine(" AND TA1LfdNr IN (" + sqlParameterListe("TA1LfdNr", tfTA1.Text) + ")");
             }
             if (ceBVG.Checked)
             {
@@ -323,15 +329,17 @@ namespace De.BradeFen.ApoCDGUILib
             }
             if (tfFaktor.Text.Length > 0)
             {
-                whereBedingungen.AppendLine(" AND (Faktor1 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor2 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor3 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor4 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor5 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor6 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor7 " + cbFaktor.Text + tfFaktor.Text + ") ");
+                String faktor = sqlParameter("Faktor", tfFaktor.Text);
+                whereBedingungen.AppendLine(" AND (Faktor1 " + cbFaktor.Text + faktor + " OR Faktor2 " + cbFaktor.Text + faktor + " OR Faktor3 " + cbFaktor.Text + faktor + " OR Faktor4 " + cbFaktor.Text + faktor + " OR Faktor5 " + cbFaktor.Text + faktor + " OR Faktor6 " + cbFaktor.Text + faktor + " OR Faktor7 " + cbFaktor.Text + faktor + ") ");
             }
             if (tfTaxe.Text.Length > 0)
             {
-                whereBedingungen.AppendLine(" AND (TaxeAusgewiesen1 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen2 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen3 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen4 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen5 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen6 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen7 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + ") ");
+                String taxe = sqlParameter("Taxe", Tools.getDot(tfTaxe.Text));
+                whereBedingungen.AppendLine(" AND (TaxeAusgewiesen1 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen2 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen3 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen4 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen5 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen6 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen7 " + cbTaxe.Text + taxe + ") ");
             }
             if (tfZuzahlung.Text.Length > 0)
             {
-                whereBedingungen.AppendLine(" AND GesamtZuzahlung " + cbZuzahlung.Text + Tools.getDot(tfZuzahlung.Text));
+                whereBedingungen.AppendLine(" AND GesamtZuzahlung " + cbZuzahlung.Text + sqlParameter("Zuzahlung", Tools.getDot(tfZuzahlung.Text)));
             }
 
             switch (cbGesamtBrutto.SelectedIndex)
@@ -341,7 +349,7 @@ namespace De.BradeFen.ApoCDGUILib
                 case 2:
                     if (tfGesamtBruttoVon.Text.Length > 0)
                     {
-                        whereBedingungen.AppendLine(" AND GesamtBrutto " + cbGesamtBrutto.Text + Tools.getDot(tfGesamtBruttoVon.Text));
+                        whereBedingungen.AppendLine(" AND GesamtBrutto " + cbGesamtBrutto.Text + sqlParameter("GesamtBrutto", Tools.getDot(tfGesamtBruttoVon.Text)));
                     }
                     break;
 
@@ -352,7 +360,7 @@ namespace De.BradeFen.ApoCDGUILib
                     }
                     if (tfGesamtBruttoVon.Text.Length > 0 && tfGesamtBruttoBis.Text.Length > 0)
                     {
-                        whereBedingungen.AppendLine(" AND GesamtBrutto BETWEEN " + Tools.getDot(tfGesamtBruttoVon.Text) + " AND " + Tools.getDot(tfGesamtBruttoBis.Text));
+                        whereBedingungen.AppendLine(" AND GesamtBrutto BETWEEN " + sqlParameter("GesamtBrutto", Tools.getDot(tfGesamtBruttoVon.Text)) + " AND " + sqlParameter("GesamtBrutto", Tools.getDot(tfGesamtBruttoBis.Text)));
                     }
                     break;
             }
@@ -361,17 +369,17 @@ namespace De.BradeFen.ApoCDGUILib
                 isMuster16IDSuche = true;
                 if (tbVonMuster16ID.Text.Length > 0 && tbBisMuster16ID.Text.Length > 0)
                 {
-                    whereBedingungen.AppendLine(" AND Muster16ID BETWEEN " + tbVonMuster16ID.Text + " AND " + tbBisMuster16ID.Text);
+                    whereBedingungen.AppendLine(" AND Muster16ID BETWEEN " + sqlParameter("Muster16ID", tbVonMuster16ID.Text) + " AND " + sqlParameter("Muster16ID", tbBisMuster16ID.Text));
                 }
                 else
                 {
                     if (tbVonMuster16ID.Text.Length > 0)
                     {
-                        whereBedingungen.AppendLine(" AND Muster16ID = " + tbVonMuster16ID.Text);
+                        whereBedingungen.AppendLine(" AND Muster16ID = " + sqlParameter("Muster16ID", tbVonMuster16ID.Text));
                     }
                     if (tbBisMuster16ID.Text.Length > 0)
                     {
-                        whereBedingungen.AppendLine(" AND Muster16ID = " + tbBisMuster16ID.Text);
+                        whereBedingungen.AppendLine(" AND Muster16ID = " + sqlParameter("Muster16ID", tbBisMuster16ID.Text));
                     }
                 }
             }
@@ -557,15 +565,16 @@ namespace De.BradeFen.ApoCDGUILib
             if (pzns.Count > 0)
             {
                 inClause.Append(" IN ( ");
+                int anzahl = 0;
                 foreach (var pzn in pzns)
                 {
-                    if (pzns.Last().Equals(pzn))
+                    if (++anzahl == pzns.Count)
                     {
-                        inClause.Append(pzn + " ) ");
+                        inClause.Append(sqlParameter("PZN", pzn) + " ) ");
                     }
                     else
                     {
-                        inClause.Append(pzn + ", "); // Verkettung der PZNs
+                        inClause.Append(sqlParameter("PZN", pzn) + ", "); // Verkettung der PZNs
                     }
                 }
             }
@@ -600,6 +609,39 @@ namespace De.BradeFen.ApoCDGUILib
             return inClause;
         }
 
+        /// <summary>
+        /// Puts one value typed into a search field into SqlParameterWerte and returns its name for the statement.
+        /// A number goes in as a number, as the statements compared it before; anything else as text.
+        /// </summary>
+        private String sqlParameter(String name, String wert)
+        {
+            long zahl;
+            decimal betrag;
+            String parameterName = sqlParameterPrefix + name + SqlParameterWerte.Count;
+            wert = wert.Trim();
+            if (long.TryParse(wert, NumberStyles.Integer, CultureInfo.InvariantCulture, out zahl))
+                SqlParameterWerte[parameterName] = zahl;
+            else if (decimal.TryParse(wert, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out betrag))
+                SqlParameterWerte[parameterName] = betrag;
+            else
+                SqlParameterWerte[parameterName] = wert;
+            return parameterName;
+        }
+
+        /// <summary>
+        /// sqlParameter for each entry of a comma-separated list, skipping empty ones; returns the names joined by
+        /// ", " for IN (...).
+        /// </summary>
+        private String sqlParameterListe(String name, String werte)
+        {
+            List<String> namen = new List<String>();
+            foreach (String wert in werte.Split(','))
+            {
+                if (wert.Trim().Length > 0) namen.Add(sqlParameter(name, wert));
+            }
+            return String.Join(", ", namen);
+        }
+
 
         private void keyDownForCurrency(object sender, System.Windows.Forms.KeyEventArgs e)
         {
@@ -615,7 +657,7 @@ namespace De.BradeFen.ApoCDGUILib
             }
 
             TextEdit te = (TextEdit)sender;
-            if (e.KeyCode == Keys.Decimal && te.Text.IndexOf(',') > -1) e.SuppressKeyPress = true;
+            if ((e.KeyCode == Keys.Decimal || e.KeyCode == Keys.Oemcomma) && te.Text.IndexOf(',') > -1) e.SuppressKeyPress = true;
         }
 
         private void keyDownForInteger(object sender, KeyEventArgs e)

@@ -424,8 +424,8 @@ namespace De.BradeFen.ApoCDGUILib
 
         /// <summary>
         /// Builds an OR chain for the local database from the comma-separated establishment
-        /// numbers, or "" if no entry qualifies. Entries with anything but digits and whitespace
-        /// are skipped silently. Up to 6 characters are compared numerically, so leading zeros
+        /// numbers, or "" if no entry qualifies. Each entry is trimmed first. Entries with anything
+        /// but digits and whitespace are skipped silently. Up to 6 characters are compared numerically, so leading zeros
         /// don't matter. From 7 to 9 characters, the first 7 are matched as a prefix. Longer
         /// entries are ignored. For example, "12,1234567" gives " Convert(Int, BetriebsstaettenNr)
         /// = 12 OR BetriebsstaettenNr LIKE '1234567%'".
@@ -435,7 +435,7 @@ namespace De.BradeFen.ApoCDGUILib
             string betrSQLEingabe = "";
 
             //nun einzelnen Betriebsstaettennummern ermitteln
-            string[] bst = tfBetriebsstaette.Text.Split(',');
+            string[] bst = tfBetriebsstaette.Text.Split(',').Select(b => b.Trim()).ToArray();
 
             foreach (string bst1 in bst)
             {
@@ -478,7 +478,7 @@ namespace De.BradeFen.ApoCDGUILib
             }
 
             //nun einzelnen Betriebsstaettennummern ermitteln
-            string[] bst = inputPInknrString.Split(',');
+            string[] bst = inputPInknrString.Split(',').Select(b => b.Trim()).ToArray();
             foreach (string bst1 in bst)
             {
                 if (bst1 == null || bst1.Length == 0) continue;

@@ -169,6 +169,14 @@ namespace De.BradeFen.ApoCDGUILib
         public string SqlJoinStm { get => sqlJoinStm; set => sqlJoinStm = value; }
         private string sqlJoinStm;
 
+        /// <summary>
+        /// The values typed into the search fields that the last getSqlStatementLokal, getSqlStatementOnline or
+        /// getSqlStatementApoabgleich call put into its statement as parameters, by their name in the statement
+        /// (@Name locally and for the apo-abgleich, :Name online). The host adds them to the command that runs it.
+        /// </summary>
+        public Dictionary<string, object> SqlParameterWerte { get; } = new Dictionary<string, object>();
+        private string sqlParameterPrefix = "@";
+
         public bool IsApoabgleichRecherche
         {
             get

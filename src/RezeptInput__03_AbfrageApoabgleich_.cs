@@ -23,12 +23,14 @@ namespace De.BradeFen.ApoCDGUILib
                 throw new UnvollstaendigeAngabenException("Sie haben noch KEINE Apotheke(n) oder Apothekengruppe(n) ausgewählt!");
             }
 
+            SqlParameterWerte.Clear();
+            sqlParameterPrefix = "@";
             StringBuilder sqlWHERE = new StringBuilder();
 
             // Kostenträger
             if (tfKostentraeger.Text.Length > 5)
             {
-                sqlWHERE.AppendLine(" AND KOSTENTRAEGERIK IN (" + tfKostentraeger.Text + ")");
+                sqlWHERE.AppendLine(" AND KOSTENTRAEGERIK IN (" + sqlParameterListe("Kostentraeger", tfKostentraeger.Text) + ")");
             }
 
             Boolean hasBesondersBetriebstaette = false;
@@ -40,19 +42,21 @@ namespace De.BradeFen.ApoCDGUILib
 
                     if (tfArzt.Text.Length > 0)
                     {
+                        String aerzte = sqlParameterListe("Arzt", tfArzt.Text);
                         sqlWHERE.AppendLine(" AND (");
-                        sqlWHERE.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + tfBetriebsstaette.Text + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
+                        sqlWHERE.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + sqlParameterListe("Betriebsstaette", tfBetriebsstaette.Text) + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
                         sqlWHERE.AppendLine("     OR");
-                        sqlWHERE.AppendLine("       (Convert(Int, ArztNr) IN (" + tfArzt.Text + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + tfArzt.Text + ") ))");
+                        sqlWHERE.AppendLine("       (Convert(Int, ArztNr) IN (" + aerzte + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + aerzte + ") ))");
                         sqlWHERE.AppendLine("     )");
                         hasBesondersBetriebstaette = true;
                     }
                     else
                     {
+                        String betriebsstaetten = sqlParameterListe("Betriebsstaette", tfBetriebsstaette.Text);
                         sqlWHERE.AppendLine(" AND (");
-                        sqlWHERE.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + tfBetriebsstaette.Text + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
+                        sqlWHERE.AppendLine("       (Convert(Int, BetriebsstaettenNr) IN (" + betriebsstaetten + ") AND IsNull(IsVaendBedruckung, '') = 'X') ");
                         sqlWHERE.AppendLine("     OR");
-                        sqlWHERE.AppendLine("       (Convert(Int, ArztNr) IN (" + tfBetriebsstaette.Text + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + tfBetriebsstaette.Text + ") ))");
+                        sqlWHERE.AppendLine("       (Convert(Int, ArztNr) IN (" + betriebsstaetten + ") OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + betriebsstaetten + ") ))");
                         sqlWHERE.AppendLine("     )");
 
                         hasBesondersBetriebstaette = true;
@@ -62,11 +66,11 @@ namespace De.BradeFen.ApoCDGUILib
                 {
                     if (tfBetriebsstaette.Text.Length < 7)
                     {  // Bsp: 14800
-                        sqlWHERE.AppendLine(" AND Convert(Int, BetriebsstaettenNr)/100 = " + tfBetriebsstaette.Text);
+                        sqlWHERE.AppendLine(" AND Convert(Int, BetriebsstaettenNr)/100 = " + sqlParameter("Betriebsstaette", tfBetriebsstaette.Text));
                     }
                     if (tfBetriebsstaette.Text.Length >= 7 && tfBetriebsstaette.Text.Length <= 9)
                     {    // Bsp: 8327201
-                        sqlWHERE.AppendLine(" AND BetriebsstaettenNr LIKE '" + tfBetriebsstaette.Text.Substring(0, 7) + "%'");
+                        sqlWHERE.AppendLine(" AND BetriebsstaettenNr LIKE " + sqlParameter("Betriebsstaette", tfBetriebsstaette.Text.Substring(0, 7) + "%"));
                     }
                     if (tfBetriebsstaette.Text.Length > 9)
                     {
@@ -79,8 +83,9 @@ namespace De.BradeFen.ApoCDGUILib
             // NUR Ärzte
             if (tfArzt.Text.Length > 0 && !hasBesondersBetriebstaette)       // Es kann ein Betriebsstätte auch zugleich ein Arzt sein
             {
-                sqlWHERE.AppendLine(" AND (Convert(Int, ArztNr) IN (" + tfArzt.Text + ")");
-                sqlWHERE.AppendLine("      OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + tfArzt.Text + ") )");
+                String aerzte = sqlParameterListe("Arzt", tfArzt.Text);
+                sqlWHERE.AppendLine(" AND (Convert(Int, ArztNr) IN (" + aerzte + ")");
+                sqlWHERE.AppendLine("      OR (IsNull(IsVaendBedruckung, '') != 'X'  AND Convert(Int, BetriebsstaettenNr) IN (" + aerzte + ") )");
                 sqlWHERE.AppendLine("     )");
             }
 
@@ -271,19 +276,19 @@ namespace De.BradeFen.ApoCDGUILib
             {
                 String lfdNr = teBelegnummer.Text.Substring(3, 8);
                 String jjmm = teBelegnummer.Text.Substring(0, 3);
-                sqlWHERE.AppendLine(" AND TA1LfdNr = " + lfdNr +
-                                    " AND JJMM = " + Tools.getJJMMforJMM(jjmm));
+                sqlWHERE.AppendLine(" AND TA1LfdNr = " + sqlParameter("TA1LfdNr", lfdNr) +
+                                    " AND JJMM = " + sqlParameter("JJMM", Tools.getJJMMforJMM(jjmm)));
             }
             // PIC-Nr Trail
             if (tfPicNr.Text.Length > 0)
             {
-                sqlWHERE.AppendLine(" AND PIC IN (" + tfPicNr.Text + ")");
+                sqlWHERE.AppendLine(" AND PIC IN (" + sqlParameterListe("PIC", tfPicNr.Text) + ")");
             }
 
             // TA1LfdNr Trail
             if (tfTA1.Text.Length > 0)
             {
-                sqlWHERE.AppendLine(" AND TA1LfdNr IN (" + tfTA1.Text + ")");
+                sqlWHERE.AppendLine(" AND TA1LfdNr IN (" + sqlParameterListe("TA1LfdNr", tfTA1.Text) + ")");
             }
 
             // BVG
@@ -412,15 +417,17 @@ namespace De.BradeFen.ApoCDGUILib
 
             if (tfFaktor.Text.Length > 0)
             {
-                sqlWHERE.AppendLine(" AND (Faktor1 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor2 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor3 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor4 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor5 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor6 " + cbFaktor.Text + tfFaktor.Text + " OR Faktor7 " + cbFaktor.Text + tfFaktor.Text + ") ");
+                String faktor = sqlParameter("Faktor", tfFaktor.Text);
+                sqlWHERE.AppendLine(" AND (Faktor1 " + cbFaktor.Text + faktor + " OR Faktor2 " + cbFaktor.Text + faktor + " OR Faktor3 " + cbFaktor.Text + faktor + " OR Faktor4 " + cbFaktor.Text + faktor + " OR Faktor5 " + cbFaktor.Text + faktor + " OR Faktor6 " + cbFaktor.Text + faktor + " OR Faktor7 " + cbFaktor.Text + faktor + ") ");
             }
             if (tfTaxe.Text.Length > 0)
             {
-                sqlWHERE.AppendLine(" AND (TaxeAusgewiesen1 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen2 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen3 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen4 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen5 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen6 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + " OR TaxeAusgewiesen7 " + cbTaxe.Text + Tools.getDot(tfTaxe.Text) + ") ");
+                String taxe = sqlParameter("Taxe", Tools.getDot(tfTaxe.Text));
+                sqlWHERE.AppendLine(" AND (TaxeAusgewiesen1 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen2 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen3 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen4 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen5 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen6 " + cbTaxe.Text + taxe + " OR TaxeAusgewiesen7 " + cbTaxe.Text + taxe + ") ");
             }
             if (tfZuzahlung.Text.Length > 0)
             {
-                sqlWHERE.AppendLine(" AND GesamtZuzahlung " + cbZuzahlung.Text + Tools.getDot(tfZuzahlung.Text));
+                sqlWHERE.AppendLine(" AND GesamtZuzahlung " + cbZuzahlung.Text + sqlParameter("Zuzahlung", Tools.getDot(tfZuzahlung.Text)));
             }
 
 
@@ -432,7 +439,7 @@ namespace De.BradeFen.ApoCDGUILib
                 case 2:  // ist kleiner
                     if (tfGesamtBruttoVon.Text.Length > 0)
                     {
-                        sqlWHERE.AppendLine(" AND GesamtBrutto " + cbGesamtBrutto.Text + Tools.getDot(tfGesamtBruttoVon.Text));
+                        sqlWHERE.AppendLine(" AND GesamtBrutto " + cbGesamtBrutto.Text + sqlParameter("GesamtBrutto", Tools.getDot(tfGesamtBruttoVon.Text)));
                     }
                     break;
                 case 3:  // von - bis
@@ -444,7 +451,7 @@ namespace De.BradeFen.ApoCDGUILib
                     }
                     else if (tfGesamtBruttoVon.Text.Length > 0 && tfGesamtBruttoBis.Text.Length > 0)
                     {
-                        sqlWHERE.AppendLine(" AND GesamtBrutto BETWEEN " + Tools.getDot(tfGesamtBruttoVon.Text) + " AND " + Tools.getDot(tfGesamtBruttoBis.Text));
+                        sqlWHERE.AppendLine(" AND GesamtBrutto BETWEEN " + sqlParameter("GesamtBrutto", Tools.getDot(tfGesamtBruttoVon.Text)) + " AND " + sqlParameter("GesamtBrutto", Tools.getDot(tfGesamtBruttoBis.Text)));
                     }
                     break;
             }
@@ -455,15 +462,15 @@ namespace De.BradeFen.ApoCDGUILib
                 isMuster16IDSuche = true;
                 if (tbVonMuster16ID.Text.Length > 0 && tbBisMuster16ID.Text.Length > 0)
                 {
-                    sqlWHERE.AppendLine(" AND Muster16ID BETWEEN " + tbVonMuster16ID.Text + " AND " + tbBisMuster16ID.Text);
+                    sqlWHERE.AppendLine(" AND Muster16ID BETWEEN " + sqlParameter("Muster16ID", tbVonMuster16ID.Text) + " AND " + sqlParameter("Muster16ID", tbBisMuster16ID.Text));
                 }
                 else if (tbVonMuster16ID.Text.Length > 0)
                 {
-                    sqlWHERE.AppendLine(" AND Muster16ID = " + tbVonMuster16ID.Text);
+                    sqlWHERE.AppendLine(" AND Muster16ID = " + sqlParameter("Muster16ID", tbVonMuster16ID.Text));
                 }
                 else if (tbBisMuster16ID.Text.Length > 0)
                 {
-                    sqlWHERE.AppendLine(" AND Muster16ID = " + tbBisMuster16ID.Text);
+                    sqlWHERE.AppendLine(" AND Muster16ID = " + sqlParameter("Muster16ID", tbBisMuster16ID.Text));
                 }
             }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
@@ -9,7 +10,7 @@ using DevExpress.XtraEditors;
 
 /// <summary>
 /// Das kurze Beispiel: ein Host zeigt die Suchmaske mit den Apothekengruppen aus der Datenbank und
-/// auf Knopfdruck das SQL, das die Maske aus den Eingaben baut. Argument: der SQL-Server, z.B. "localhost,1433".
+/// auf Knopfdruck das SQL, das die Maske aus den Eingaben baut, mit den Werten seiner Parameter. Argument: der SQL-Server, z.B. "localhost,1433".
 /// </summary>
 static class Program
 {
@@ -38,7 +39,8 @@ static class Program
         {
             try
             {
-                MessageBox.Show(form, maske.getSqlStatementLokal(), "SQL (lokal)");
+                string sql = maske.getSqlStatementLokal();
+                MessageBox.Show(form, sql + "\n" + string.Join("\n", maske.SqlParameterWerte.Select(p => p.Key + " = " + p.Value)), "SQL (lokal)");
             }
             catch (ApplicationException ex)
             {

@@ -74,8 +74,9 @@ namespace ApoCDGUILib.Tests
             Waehle("cbVordefinierteRecherchen", 4);
             string sql = ri.getSqlStatementLokal();
             Assert.StartsWith("WHERE ApoIK IN (308000001)\n", sql);
-            Enthaelt(sql, " AND (Convert(Int, ArztNr) IN (1234567)", " AND AbgabedatumYYYYMMDD BETWEEN 20240201 AND 20240229",
-                " AND ( (PZN1  IN ( 8000001 )  OR PZN2  IN ( 8000001 ) ", " OR (PZN1  LIKE '80%' OR", " AND IsBVG = 'X'", " AND FKZ IN (13, 14)");
+            Enthaelt(sql, " AND (Convert(Int, ArztNr) IN (@Arzt0)", " AND AbgabedatumYYYYMMDD BETWEEN 20240201 AND 20240229",
+                " AND ( (PZN1  IN ( @PZN1 )  OR PZN2  IN ( @PZN1 ) ", " OR (PZN1  LIKE '80%' OR", " AND IsBVG = 'X'", " AND FKZ IN (13, 14)");
+            Assert.Equal(new Dictionary<string, object> { ["@Arzt0"] = 1234567L, ["@PZN1"] = 8000001L }, ri.SqlParameterWerte);
         }
 
         [Fact]
@@ -88,7 +89,8 @@ namespace ApoCDGUILib.Tests
             Waehle("cbVordefinierteRecherchen", 6);
             string sql = ri.getSqlStatementOnline();
             Assert.StartsWith(" AND F03_APOTHEKE IN (308000002)\n", sql);
-            Enthaelt(sql, " AND F01_Kasse IN (104212505)", "###EREZEPTID160.123###", " AND F07_GESAMT_BRUTTO >= 100000");
+            Enthaelt(sql, " AND F01_Kasse IN (:Kasse0)", "###EREZEPTID160.123###", " AND F07_GESAMT_BRUTTO >= 100000");
+            Assert.Equal(104212505L, ri.SqlParameterWerte[":Kasse0"]);
             Assert.DoesNotContain("###eRezepte###", sql);
             ri.IsERecherche = true;
             Assert.DoesNotContain("E-Rezepte", Eintraege);
@@ -109,11 +111,46 @@ namespace ApoCDGUILib.Tests
             Haken("ceVermerk");
             string sql = ri.getSqlStatementApoabgleich();
             Assert.StartsWith("WHERE ApoIK IN (308000004)\n", sql);
-            Enthaelt(sql, " AND TA1LfdNr IN (80001)", " AND FKZ = 99 ", "WHERE Lower(Nachname) = 'müller'");
+            Enthaelt(sql, " AND TA1LfdNr IN (@TA1LfdNr0)", " AND FKZ = 99 ", "WHERE Lower(Nachname) = 'müller'");
+            Assert.Equal(80001L, ri.SqlParameterWerte["@TA1LfdNr0"]);
             Assert.Equal("JOIN apoabgleich..Images img  ON  img.ImageId = rez.PIC AND IsNull(img.Bemerkung, '') != ''", ri.SqlJoinStm);
             Haken("ceVermerk", false);
             ri.getSqlStatementApoabgleich();
             Assert.Equal("", ri.SqlJoinStm);
+        }
+
+        [Fact]
+        public void SuchwerteGehenAlsParameterInsSql()
+        {
+            Apotheke(308000010);
+            Haken("ceKasse", false);
+            string[] zahlen = { "108000651", "800067", "8000661", "80621", "80631", "8000001", "4242", "80611", "80619" };
+            Tippe("tfKostentraeger", zahlen[0], "tfBetriebsstaette", zahlen[1], "tfArzt", zahlen[2], "tfPicNr", zahlen[3], "tfTA1", zahlen[4],
+                "tfPZN1", zahlen[5], "tfFaktor", zahlen[6], "tbVonMuster16ID", zahlen[7], "tbBisMuster16ID", zahlen[8],
+                "teBelegnummer", "50380641000", "tfTaxe", "12,34", "tfZuzahlung", "5,67", "tfGesamtBruttoVon", "89,01");
+            foreach (var sql in new Func<string>[] { ri.getSqlStatementLokal, ri.getSqlStatementApoabgleich, ri.getSqlStatementOnline })
+            {
+                string text = sql();
+                foreach (string wert in zahlen.Concat(new[] { "80641000", "12.34", "5.67", "89.01" }))
+                    Assert.DoesNotContain(wert, text);
+                foreach (string zahl in zahlen.Append("80641000"))
+                    Assert.Contains(long.Parse(zahl), ri.SqlParameterWerte.Values);
+            }
+            ri.getSqlStatementLokal();
+            Assert.Contains(12.34m, ri.SqlParameterWerte.Values);
+        }
+
+        [Fact]
+        public void BetriebsstaettenMitLeerzeichenUndOnlineMitArztGemergt()
+        {
+            Apotheke(308000012);
+            Tippe("tfBetriebsstaette", "1234567, 7654321, ");
+            Assert.Contains(" AND ( BetriebsstaettenNr LIKE '1234567%' OR BetriebsstaettenNr LIKE '7654321%') ", ri.getSqlStatementLokal());
+            Assert.Contains(" AND ( To_Char(Nvl(F71_BETRIEBSSTAETTE, '0')) LIKE '1234567%' OR To_Char(Nvl(F71_BETRIEBSSTAETTE, '0')) LIKE '7654321%') ",
+                ri.getSqlStatementOnline());
+            Haken("ceInklArzt");
+            Tippe("tfBetriebsstaette", "1234567", "tfArzt", "7654321");
+            Assert.Equal(2, ri.getSqlStatementOnline().Split(new[] { "F72_ARZT" }, StringSplitOptions.None).Length);
         }
 
         [Fact]
@@ -289,9 +326,10 @@ namespace ApoCDGUILib.Tests
             ri.setArztStempel("Dr. Acht");
             ri.addPZNForRecherche("8000051");
             ri.setMuster16ID(8051);
-            Enthaelt(ri.getSqlStatementLokal(), " AND ( VersichertenNr IN ('A123456789') ", " AND (Convert(Int, ArztNr) IN (7654321)",
-                " AND Convert(Int, BetriebsstaettenNr)/100 = 12345", " AND KassenNrVersAusweis IN (104212505)",
-                " AND (PZN1  IN ( 8000051 ) ", " AND Muster16ID = 8051");
+            Enthaelt(ri.getSqlStatementLokal(), " AND ( VersichertenNr IN ('A123456789') ", " AND (Convert(Int, ArztNr) IN (@Arzt2)",
+                " AND Convert(Int, BetriebsstaettenNr)/100 = @Betriebsstaette1", " AND KassenNrVersAusweis IN (@KassenNr0)",
+                " AND (PZN1  IN ( @PZN3 ) ", " AND Muster16ID = @Muster16ID4");
+            Assert.Equal(new object[] { 104212505L, 12345L, 7654321L, 8000051L, 8051L }, ri.SqlParameterWerte.Values);
             Assert.Equal("Dr. Acht", F<Label>("labArzt").Text);
         }
     }
