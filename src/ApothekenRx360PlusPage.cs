@@ -49,7 +49,7 @@ namespace De.BradeFen.ApoCDGUILib
             // Re-evaluated on every load from the global configuration, so changes take effect on
             // the next load or refresh.
             bool ausgeblendetOhneQuittung = CommonLib.Objects.AuswahlERezeptFehlendeQuittungVisible.IstAusgeblendet(CommonLib.GlobalKonfiguration.auswahlERezepteOhneQuittungAusgeblendetImEManager);
-            panFehlerOhneQuittung.Visible = ausgeblendetOhneQuittung;
+            panFehlerOhneQuittung.Visible = !ausgeblendetOhneQuittung;
         }
 
         private void LadeHeader()

@@ -20,7 +20,7 @@ namespace De.BradeFen.ApoCDGUILib {
         [DefaultValue("Segment")]
         public string Label { get; set; } = "Segment";
 
-        [DefaultValue(100)]
+        [DefaultValue(100d)]
         public double Value { get; set; } = 100;
 
         public override string ToString() {

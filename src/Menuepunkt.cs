@@ -377,7 +377,10 @@ namespace De.BradeFen.ApoCDGUILib
             menueFunktion.setFavorit(ceFavorit.Checked);
 
             // Jetzt aber kann man den aufrufenden Dialog über den Ereignis informieren:
-            OnFavoritenClick(this, e);
+            if (OnFavoritenClick != null)
+            {
+                OnFavoritenClick(this, e);
+            }
         }
 
         public event EventHandler OnFavoritenUp;

@@ -512,8 +512,8 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 		//=======================================
 		public void setFavorit(bool isFavorit)
 		{
-			// The field changes even if the insert or delete below fails, because those failures
-			// are only written to the console.
+			// The field changes at once; a failed insert or delete below sets it back to what the
+			// table still holds, and writes the error to the console.
 			this.isFavorit = isFavorit;
 			// Checks the database rather than the isFavorit field, which is set just above.
 			// Toggling to the state already stored therefore writes nothing.
@@ -535,7 +535,8 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 				if (isExistingFavoritEintragInTabelleFavoriten == true)
 				{
 					deleteFavorit();
-					this.Rang = 0;
+					if (!this.isFavorit)
+						this.Rang = 0;
 				}
 			}
 		}
@@ -579,9 +580,6 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 
 		private void deleteFavorit()
 		{
-			// Runs before the database delete, so the in-memory favourites close their rank gap
-			// even when the statements below fail and roll back.
-			MenueContainer.getInstance().normalisiereFavoritenRang(this.Rang);
 			SqlConnection conn = null;
 			SqlCommand dbCommand = null;
 			try
@@ -615,10 +613,14 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 				dbCommand.ExecuteNonQuery();
 
 				dbTrans.Commit();
+				// Only after the commit do the in-memory favourites close their rank gap, so a
+				// failed delete leaves them as the table has them.
+				MenueContainer.getInstance().normalisiereFavoritenRang(this.Rang);
 			}
 			catch (Exception ex)
 			{
 				Console.WriteLine(ex.Message);
+				this.isFavorit = true;
 			}
 			finally
 			{
@@ -652,6 +654,9 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 			catch (Exception ex)
 			{
 				Console.WriteLine(ex.Message);
+				// No row is stored, so the object is no favourite either.
+				this.isFavorit = false;
+				this.rang = 0;
 			}
 			finally
 			{
@@ -851,6 +856,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 								  "       Funktionen F LEFT OUTER JOIN RechteBenutzerGrp R" + NL +
 								  "    ON " + NL +
 								  "           F.FuncNr = R.FuncNr " + NL +
+								  "       AND R.BenutzerGrpNr IN (SELECT BenutzerGrpNr FROM BenutzerGrpMitglieder WHERE BenutzerNr = @benutzerNr)" + NL +
 								  "WHERE " + NL +
 								  "\t      F.FuncNr = @funcNr" + NL +
 								  "GROUP BY " + NL +
@@ -862,6 +868,8 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 								  "     , F.IsApothekenSpezifisch";
 				dbCommand.Parameters.Add("@funcNr", SqlDbType.Int);
 				dbCommand.Parameters["@funcNr"].Value = funcNr;
+				dbCommand.Parameters.Add("@benutzerNr", SqlDbType.Int);
+				dbCommand.Parameters["@benutzerNr"].Value = benutzerNr;
 				dbCommand.Prepare();
 				myReader = dbCommand.ExecuteReader();
 
@@ -912,6 +920,10 @@ namespace De.BradeFen.ApoCDGUILib.Objects
 		public bool isZugriffsberechtigtAufApothekenIK(int apothekenIK, bool isSilent)
 		{
 			Apothekengruppe apothekenGruppe = Apothekengruppe.getPseudoApothekenGruppeForApoIK(apothekenIK);
+			// An IK without a pseudo group stands for itself, under its IK, with a group number
+			// that no right allows.
+			if (apothekenGruppe == null)
+				apothekenGruppe = new Apothekengruppe(-1, apothekenIK.ToString(), apothekenIK);
 			return isZugriffsberechtigtAufApothekengruppen(new Apothekengruppe[] { apothekenGruppe }, isSilent);
 		}
 

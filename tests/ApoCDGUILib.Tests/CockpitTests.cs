@@ -92,6 +92,24 @@ namespace ApoCDGUILib.Tests
         }
 
         [Fact]
+        public void TileWithoutReceiptFollowsTheSetting()
+        {
+            Feld<DevExpress.XtraTab.XtraTabControl>("tabChartsAndDetails").SelectedTabPage = Feld<DevExpress.XtraTab.XtraTabPage>("pageERezeptDetails");
+            var tile = Feld<AnzahlBetragPanel>("panFehlerOhneQuittung");
+            Assert.True(tile.Visible);
+            De.BradeFen.CommonLib.GlobalKonfiguration.auswahlERezepteOhneQuittungAusgeblendetImEManager = 1;
+            try
+            {
+                page.LoadData(Feld<ApothekenCockpitDaten>("data"), host, "Test-Apotheke");
+                Assert.False(tile.Visible);
+            }
+            finally
+            {
+                De.BradeFen.CommonLib.GlobalKonfiguration.auswahlERezepteOhneQuittungAusgeblendetImEManager = 0;
+            }
+        }
+
+        [Fact]
         public void TileClicksReachTheHost()
         {
             Rufe(Feld<AnzahlBetragPanel>("panAbrechenbar"), "OnClick", EventArgs.Empty);

@@ -78,6 +78,9 @@ namespace ApoCDGUILib.Tests
             mc = Laden(10003);
             Assert.Equal(1, mc.getAnzahlMenuepunkte());
             Assert.NotNull(mc.getMenueFunktionForTAG(900003));
+
+            Assert.True(Darf(MenueFunktion.getMenueFunktionForFuncNr(10002, 1000101)));
+            Assert.False(Darf(MenueFunktion.getMenueFunktionForFuncNr(10003, 1000101)));
         }
 
         [Fact]
@@ -150,6 +153,10 @@ namespace ApoCDGUILib.Tests
             Assert.True(mc.rangUp(c));
             Assert.False(mc.rangDown(a));
             Assert.Equal("1000104:1 1000101:2", Favoriten(10031));
+
+            // A tile whose host does not listen to the favourite click.
+            Klick(new Menuepunkt(mc.getMenueFunktionForTAG(1000105)), "ceFavorit", "OnClick", EventArgs.Empty);
+            Assert.Equal("1000104:1 1000101:2 1000105:3", Favoriten(10031));
         }
 
         [Fact]
@@ -185,6 +192,7 @@ namespace ApoCDGUILib.Tests
             Assert.False(Darf(editor.Single(f => f.FuncNr == 1000102)));
             Assert.Equal(new[] { 10501 }, editor.Single(f => f.FuncNr == 1000102).ZugriffsrechtsInfo.AllowedApothekengruppenNrnListe);
             Assert.True(Darf(MenueFunktion.getAlleMenueFunktionenMitZugriffsrechten(1).Single(f => f.FuncNr == 1000102)));
+            Assert.False(mf.isZugriffsberechtigtAufApothekenIK(310000003, true));
         }
 
         /// <summary>Raises the click of one part of a tile as WinForms does on a mouse click.</summary>
