@@ -323,6 +323,7 @@ namespace De.BradeFen.ApoCDGUILib
             {
                 Konfiguration.ZoomOfDefaultForm += 10;
                 this.browser.Document.Body.Style = "zoom:" + Konfiguration.ZoomOfDefaultForm + "%";
+                Konfiguration.saveFieldname("ZoomOfDefaultForm");
                 this.labZoom.Text = Konfiguration.ZoomOfDefaultForm + " %";
                 this.aktuellerZoomInProzent = Konfiguration.ZoomOfDefaultForm;
             }
@@ -338,6 +339,11 @@ namespace De.BradeFen.ApoCDGUILib
 
         private void BtnZoomOut_Click(object sender, EventArgs e)
         {
+            // 10 % is the smallest zoom; a further click would make the page vanish.
+            if (this.aktuellerZoomInProzent <= 10)
+            {
+                return;
+            }
             if (this.nameOfParentForm == ParentFormName.E_REZEPT_MANAGER)
             {
                 Konfiguration.ZoomOfWebBrowserRetax -= 10;
@@ -398,6 +404,7 @@ namespace De.BradeFen.ApoCDGUILib
             {
                 Konfiguration.ZoomOfDefaultForm -= 10;
                 this.browser.Document.Body.Style = "zoom:" + Konfiguration.ZoomOfDefaultForm + "%";
+                Konfiguration.saveFieldname("ZoomOfDefaultForm");
                 this.labZoom.Text = Konfiguration.ZoomOfDefaultForm + " %";
                 this.aktuellerZoomInProzent = Konfiguration.ZoomOfDefaultForm;
             }
@@ -645,6 +652,13 @@ namespace De.BradeFen.ApoCDGUILib
                         row = row.Replace("###HERSTELLER_RABATT_GENERIKA###", herstellerrabatteOGM.GenerikaAsCurrency());
                         row = row.Replace("###HERSTELLER_RABATT_PREIS_MORA###", herstellerrabatteOGM.PreisMoratoriumAsCurrency());
                     }
+                    else
+                    {
+                        // No discount for this position: the three cells stay empty.
+                        row = row.Replace("###HERSTELLER_RABATT_ORIGINALE###", "");
+                        row = row.Replace("###HERSTELLER_RABATT_GENERIKA###", "");
+                        row = row.Replace("###HERSTELLER_RABATT_PREIS_MORA###", "");
+                    }
                 }
 
                 sb.AppendLine(row);
@@ -816,11 +830,12 @@ namespace De.BradeFen.ApoCDGUILib
 
         /// <summary>
         /// Records whether header and footer values exist and what they hold. A missing value sets
-        /// the flag to false, and the restore then deletes that value.
+        /// the flag to false, and the restore then deletes that value. A missing key is created
+        /// empty, so that blanking and restoring find it.
         /// </summary>
         public void MerkenVorhandenerFooterUndHeaderEinstellungenInRegistry()
         {
-            RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(REGISTRY_KEY_FOR_PAGE_SETUP);
+            RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(REGISTRY_KEY_FOR_PAGE_SETUP);
             object val = registryKey.GetValue(ERezeptImage.HEADER);
             if (val != null)
             {
@@ -868,7 +883,7 @@ namespace De.BradeFen.ApoCDGUILib
             {
                 registryKey.DeleteValue(ERezeptImage.FOOTER);
             }
-
+            registryKey.Close();
         }
 
         /// <summary>

@@ -107,9 +107,10 @@ namespace De.BradeFen.ApoCDGUILib
 
                 if (kundenList.Count > 1)
                 {
-                    // Several matches are narrowed by the insurer number in labKassenNr. Its text
-                    // must be a whole number, or Convert.ToInt32 throws.
-                    List<Kunden> customerListKassenIK = Kunden.getKundenForVersNrKassenIK(labVersichertenNr.Text, Convert.ToInt32(labKassenNr.Text));
+                    // Several matches are narrowed by the insurer number in labKassenNr. Empty or
+                    // non-numeric text counts as 0, which matches no customer.
+                    int.TryParse(labKassenNr.Text, out int kassenIK);
+                    List<Kunden> customerListKassenIK = Kunden.getKundenForVersNrKassenIK(labVersichertenNr.Text, kassenIK);
                     // No match for the insurer: every customer with this insurance number is
                     // listed, one per line, fields separated by commas.
                     if (customerListKassenIK.Count == 0)
@@ -150,17 +151,16 @@ namespace De.BradeFen.ApoCDGUILib
             {
                 Cursor = Cursors.WaitCursor;
 
-                // Cleared first, so an empty or unknown insurer number leaves no stale name.
+                // Cleared first, so an empty, non-numeric or unknown insurer number leaves no
+                // stale name.
                 labKassenBezeichnung.Text = "";
 
-                if (labKassenNr.Text.Length == 0)
+                if (!int.TryParse(labKassenNr.Text, out int kassenIK))
                 {
                     return;
                 }
 
-                // The number must parse as Int32, or the lookup throws; the finally block still
-                // resets the cursor.
-                Kassen kasse = Kassen.getKasseForKassenIKCached(Convert.ToInt32(labKassenNr.Text));
+                Kassen kasse = Kassen.getKasseForKassenIKCached(kassenIK);
 
                 if (kasse != null)
                 {
@@ -194,8 +194,8 @@ namespace De.BradeFen.ApoCDGUILib
         /// </summary>
         public void showOnlineArzneimitteldaten()
         {
-            // A NullReferenceException ends the method without a log entry, so the positions after
-            // the failing one keep their previous labels. Every other exception is logged.
+            // Any exception ends the method and is logged; the positions after the failing one
+            // keep their previous labels.
             try
             {
                 // Both lists are cleared before the positions are read, because
@@ -375,8 +375,9 @@ namespace De.BradeFen.ApoCDGUILib
                 }
 
             }
-            catch (NullReferenceException)
+            catch (NullReferenceException ex)
             {
+                Log.getInstance().error(this, "Exception bei Methode: showOnlineArzneimitteldaten()", ex);
             }
             catch (Exception ex)
             {

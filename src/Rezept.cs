@@ -510,10 +510,15 @@ namespace De.BradeFen.ApoCDGUILib
         /// <summary>
         /// All bindings are read-only (Never) and use formatting, and a null or DBNull value is
         /// shown as an empty string. The column names must exist in the DataView, or adding the
-        /// binding fails.
+        /// binding fails. The bindings of an earlier data source are removed first, so
+        /// setDataSource can be called again.
         /// </summary>
         private void addBindings()
         {
+            foreach (Control control in this.Controls)
+            {
+                control.DataBindings.Clear();
+            }
             this.labApoIK.DataBindings.Add("Text", this.dataView, "ApoIK", true, DataSourceUpdateMode.Never, "");
             // The totals use the culture currency format, while the single item prices below use
             // CURRENCY_FOR_TAXE without a symbol.

@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using DevExpress.XtraEditors;
+using Microsoft.Win32;
 using Xunit;
 
 namespace ApoCDGUILib.Tests
@@ -162,6 +164,22 @@ namespace ApoCDGUILib.Tests
         }
 
         [Fact]
+        public void NeueDatenquelleMitGeteilterVersichertenNrOhneKassenNr()
+        {
+            Rezept rezept = Zeige(Rezepte(), false);
+            // A new search result bound to the same control; its record has no insurer number, so
+            // both customers of the insurance number are listed.
+            DataView dv = Rezepte();
+            dv.Table.Rows[0]["VersichertenNr"] = "V9000002";
+            dv.Table.Rows[0]["KassenNrVersAusweis"] = DBNull.Value;
+            rezept.setCurrencyManager((CurrencyManager)rezept.BindingContext[dv]);
+            rezept.setDataSource(dv);
+            Application.DoEvents();
+            Assert.Equal("Carl C, Cweg 3, 24937 Flensburg\nDora D, Dweg 4, 24937 Flensburg\n", Text(rezept, "memoKunde"));
+            Assert.Equal("", rezept.getKostentraegerName());
+        }
+
+        [Fact]
         public void ERezeptSeiteInBeidenReihenfolgenMitApothekeUndIK()
         {
             var bild = new ERezeptImage { Dock = DockStyle.Fill };
@@ -186,6 +204,36 @@ namespace ApoCDGUILib.Tests
             Assert.Contains("Apo Eins (IK 309000001)", html);
             Assert.True(html.IndexOf("Verordnungsdaten") < html.IndexOf("Abgabedaten"));
             Assert.Equal("", bild.GetHtmlCode(null, "Apo Eins", 309000001));
+        }
+
+        [Fact]
+        public void RabattOhneEintragDerStelleUndDruckOhneKopfzeileOhnePageSetupSchluessel()
+        {
+            var bild = new ERezeptImage { ShowArzneimittel = true };
+            var dt = new DataTable();
+            foreach (string s in "Stelle Packungen ArtikelnameHersteller Form MengeEinheit PackungsGroesse PZN".Split(' '))
+                dt.Columns.Add(s);
+            dt.Rows.Add("1", "2", "Altname", "TAB", "20 St", "N1", "9400001");
+            dt.Rows.Add("2", "1", "Salbe", "SAL", "100 g", "N1", "9400002");
+            typeof(ERezeptImage).GetField("dtOfArzneiData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(bild, dt);
+            typeof(ERezeptImage).GetField("listOfHerstellerrabatte", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(bild, new List<HerstellerrabatteOGM> { new HerstellerrabatteOGM(1, 1.25, 0, 0.5) });
+            string html = bild.GetGridArzeiDataAsHtml();
+            Assert.Contains("1,25 €", html);
+            Assert.DoesNotContain("###", html);
+
+            // A user profile without the page setup key: remember, blank as printing does, restore.
+            const string pageSetup = @"Software\Microsoft\Internet Explorer\PageSetup";
+            Registry.CurrentUser.DeleteSubKeyTree(pageSetup, false);
+            bild.MerkenVorhandenerFooterUndHeaderEinstellungenInRegistry();
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(pageSetup, true))
+            {
+                key.SetValue("header", "");
+                key.SetValue("footer", "");
+            }
+            bild.WiederherstellungFooterUndHeaderInRegistry();
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(pageSetup))
+                Assert.Empty(key.GetValueNames());
         }
 
         [Fact]
