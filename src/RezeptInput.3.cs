@@ -197,14 +197,14 @@ public partial class RezeptInput : RezeptHintergrund
                 }
                 break;
             case 1:
-                //geboren am oder vor
+                //geboren vor
                 if (deGeborenVon.Text.Length > 0)
                 {
                     sqlStm.AppendLine(" AND to_number(to_char(F13_GEBURTSDATUM, 'YYYYMMDD')) < " + getYYYYMMDD(deGeborenVon.Text));
                 }
                 break;
             case 2:
-                //geboren am oder nach
+                //geboren nach
                 if (deGeborenVon.Text.Length > 0)
                 {
                     sqlStm.AppendLine(" AND to_number(to_char(F13_GEBURTSDATUM, 'YYYYMMDD')) > " + getYYYYMMDD(deGeborenVon.Text));
@@ -235,14 +235,14 @@ public partial class RezeptInput : RezeptHintergrund
                 }
                 break;
             case 1:
-                //am oder vor
+                //vor
                 if (deAbgabeVon.Text.Length > 0)
                 {
                     sqlStm.AppendLine(" AND to_number(to_char(ABGABEDATUM, 'YYYYMMDD')) < " + getYYYYMMDD(deAbgabeVon.Text));
                 }
                 break;
             case 2:
-                //am oder nach 
+                //nach
                 if (deAbgabeVon.Text.Length > 0)
                 {
                     sqlStm.AppendLine(" AND to_number(to_char(ABGABEDATUM, 'YYYYMMDD')) > " + getYYYYMMDD(deAbgabeVon.Text));
@@ -273,14 +273,14 @@ public partial class RezeptInput : RezeptHintergrund
                 }
                 break;
             case 1:
-                //am oder nach 
+                //nach
                 if (deAusstelldatum.Text.Length > 0)
                 {
                     sqlStm.AppendLine(" AND to_number(to_char(F17_AUSSTELLUNGSDA, 'YYYYMMDD')) > " + getYYYYMMDD(deAusstelldatum.Text));
                 }
                 break;
             case 2:
-                //am oder vor  
+                //vor
                 if (deAusstelldatum.Text.Length > 0)
                 {
                     sqlStm.AppendLine(" AND to_number(to_char(F17_AUSSTELLUNGSDA, 'YYYYMMDD')) < " + getYYYYMMDD(deAusstelldatum.Text));
