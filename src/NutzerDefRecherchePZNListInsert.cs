@@ -44,7 +44,10 @@ namespace De.BradeFen.ApoCDGUILib
             int num = (int)NutzerDefRecherchePZNListInsert.rechercheInsert.ShowDialog((IWin32Window)owner);
             // The text is returned however the dialog was closed, and an empty box gives null.
             // Callers check parent.Go to know whether a name was accepted.
-            return !NutzerDefRecherchePZNListInsert.rechercheInsert.textBoxRechercheText.Text.Equals("") ? NutzerDefRecherchePZNListInsert.rechercheInsert.textBoxRechercheText.Text : (string)null;
+            string text = NutzerDefRecherchePZNListInsert.rechercheInsert.textBoxRechercheText.Text;
+            // A form shown modally is not disposed when it closes.
+            NutzerDefRecherchePZNListInsert.rechercheInsert.Dispose();
+            return !text.Equals("") ? text : (string)null;
         }
 
         private void btnWeiter_Click(object sender, EventArgs e)

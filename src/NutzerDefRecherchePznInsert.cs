@@ -53,7 +53,7 @@ namespace De.BradeFen.ApoCDGUILib
             // Each field under 3 characters appends its own line, so two empty fields list both "-
             // PZN" and "- Bezeichnung".
             StringBuilder stringBuilder = new StringBuilder("Bitte füllen Sie die Folgende Felder vollständig aus:");
-            if (this.txtBoxPZN.Text.Length < 3)
+            if (this.txtBoxPZN.Text.Length < 3 || !long.TryParse(this.txtBoxPZN.Text, out _))
             {
                 stringBuilder.Append(Environment.NewLine);
                 stringBuilder.Append("- PZN");
@@ -63,9 +63,10 @@ namespace De.BradeFen.ApoCDGUILib
                 stringBuilder.Append(Environment.NewLine);
                 stringBuilder.Append("- Bezeichnung");
             }
-            // Saves only when both fields hold at least 3 characters; otherwise the message built
-            // above lists each field that is too short.
-            if (this.txtBoxPZN.Text.Length > 2 && this.txtBoxBezeichnung.Text.Length > 2)
+            // Saves only when both fields hold at least 3 characters and the PZN is a number (text
+            // pasted past the key filter may be none); otherwise the message built above lists each
+            // field that is not.
+            if (this.txtBoxPZN.Text.Length > 2 && long.TryParse(this.txtBoxPZN.Text, out _) && this.txtBoxBezeichnung.Text.Length > 2)
             {
                 // The duplicate check and the stored value both use the parsed number, so "0123"
                 // and "123" both become 123 and count as the same PZN.

@@ -60,7 +60,7 @@ namespace De.BradeFen.ApoCDGUILib
             }
             else
             {
-                if (RechercheList == null || RechercheList.Count < 0)
+                if (RechercheList == null || RechercheList.Count == 0)
                 {
                     this.Close();
                 }
@@ -108,8 +108,8 @@ namespace De.BradeFen.ApoCDGUILib
             }
             catch (Exception ex)
             {
-                // Load errors are only written to the console, and the dialog still opens.
-                Console.WriteLine(ex.Message);
+                // Load errors are shown to the user, and the dialog still opens.
+                InfoMessageBox.ShowBox(this, ex.Message);
             }
 
 
@@ -209,11 +209,11 @@ namespace De.BradeFen.ApoCDGUILib
                     if (RechercheList.Count > 1)
                     {          
 
-                        listBoxRecherche.Text = "PZN-Listen";
+                        grpCtrlRechercheList.Text = "PZN-Listen";
                     }
                     else
                     {
-                       listBoxRecherche.Text = "PZN-Liste";
+                       grpCtrlRechercheList.Text = "PZN-Liste";
                     }
 
                 }
@@ -223,7 +223,7 @@ namespace De.BradeFen.ApoCDGUILib
                     // showing a deleted list's entries.
                     listBoxRecherche.DataSource = null;
                     gridCtrlPznList.DataSource = null;
-                    listBoxRecherche.Text = "PZN-Liste";
+                    grpCtrlRechercheList.Text = "PZN-Liste";
                     listBoxRecherche.Refresh();
                     gridCtrlPznList.Refresh();
 
@@ -260,6 +260,7 @@ namespace De.BradeFen.ApoCDGUILib
                 {
                     GUIRefresh();
                     findItemByName(newRecherche.RechercheName);
+                    return;
 
                 }
 

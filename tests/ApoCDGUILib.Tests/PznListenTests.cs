@@ -158,7 +158,7 @@ namespace ApoCDGUILib.Tests
         {
             Pzn(1100021, "Testmittel D");
             Liste(110021, "11 Bearbeiten", 1100021);
-            string vorhanden = null, zuKurz = null;
+            string vorhanden = null, zuKurz = null, keineZahl = null;
             string[] inDerListe = null;
             Listendialog(f =>
             {
@@ -176,6 +176,9 @@ namespace ApoCDGUILib.Tests
                         bezeichnung.Text = "ab";
                         zuKurz = Meldung(() => Klick(ein, "btnUebernehmen"));
                         bezeichnung.Text = "Testmittel E";
+                        pzn.Text = "99999 99a";
+                        Record.Exception(() => keineZahl = Meldung(() => Klick(ein, "btnUebernehmen")));
+                        pzn.Text = "9999999999";
                         Klick(ein, "btnUebernehmen");
                     });
                     var liste = sel.Controls.OfType<ListBox>().Last();
@@ -188,6 +191,7 @@ namespace ApoCDGUILib.Tests
             });
             Assert.Contains("existiert bereit", vorhanden);
             Assert.Contains("- Bezeichnung", zuKurz);
+            Assert.Contains("- PZN", keineZahl);
             Assert.Equal(new[] { "9999999999  Testmittel E" }, inDerListe);
             Assert.Equal(new object[] { "Testmittel E" }, Sql("SELECT Bezeichnung FROM NutzerDefPzn WHERE PZN = @p0", 9999999999).Select(z => z[0]));
             Assert.Equal(new object[] { 9999999999 }, PznsDerListe("11 Bearbeiten"));
