@@ -32,7 +32,7 @@ CREATE TABLE OnlineArzneimittel (PZN INT, GueltigAb INT, Kurzname NVARCHAR(100),
 -- Nutzerdefinierte PZN-Listen und ihr PZN-Bestand
 CREATE TABLE NutzerDefRecherche (PZNId INT, RechercheName NVARCHAR(100));
 CREATE TABLE NutzerDefRecherchePZN (PZNId INT, PZN BIGINT);
-CREATE TABLE NutzerDefPzn (PZN BIGINT, Bezeichnung NVARCHAR(100));
+CREATE TABLE NutzerDefPzn (PZN BIGINT, Bezeichnung NVARCHAR(200));
 
 -- "Nicht wieder anzeigen" und Aufträge des Apo-Abgleichs
 CREATE TABLE DontShowDocNr (BenutzerNr INT, DocNr INT);
