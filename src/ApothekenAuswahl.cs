@@ -106,9 +106,9 @@ namespace De.BradeFen.ApoCDGUILib {
         }
 
         public Apothekengruppe getApothekenGruppeByName(string apothekengruppenName) {
-            // Searches only the array last passed to setApothekengruppen, not entries added
-            // through addApothekengruppe alone.
-            foreach (Apothekengruppe apothekengruppe in apothekengruppen) {
+            // Searches the entries in the list, however they were added.
+            foreach (CheckedListBoxItem item in cbApothekengruppenListe.Items) {
+                Apothekengruppe apothekengruppe = (Apothekengruppe)item.Value;
                 if (apothekengruppe.ApoGruppenname.Equals(apothekengruppenName)) {
                     return apothekengruppe;
                 }
@@ -181,11 +181,11 @@ namespace De.BradeFen.ApoCDGUILib {
 
             // wenn nur ein Element Auswählbar ist dann Testen ob Apotheke bereits ausgewählt ist
             if (!isMultiSelect) {
-                // In single-choice mode every entry is unchecked, then only the entry at
-                // SelectedIndex is checked, so at most one entry stays checked.
+                // In single-choice mode every entry is unchecked, then only the entry whose check
+                // changed is checked, so at most one entry stays checked.
                 isChanging = true;
                 // wenn bereits Element ausgewählt ist dann das Alte auf false setzen
-                int idx = cbApothekengruppenListe.SelectedIndex;
+                int idx = e.Index;
                 if (cbApothekengruppenListe.CheckedItems.Count > 0) {
                     Tools.setCheckedListBoxStates(cbApothekengruppenListe, CheckState.Unchecked);
                 }
@@ -209,7 +209,9 @@ namespace De.BradeFen.ApoCDGUILib {
             isChanging = false;
         }
         public void doRefreshAlleAusgewaehlt() {
+            isChanging = true;
             Tools.setCheckedListBoxStates(cbApothekengruppenListe, ceAlleAuswaehlen.Checked ? CheckState.Checked : CheckState.Unchecked);
+            isChanging = false;
         }
 
         private void ceAlleAuswaehlen_CheckedChanged(object sender, System.EventArgs e) {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using De.BradeFen.CommonLib;
@@ -23,6 +24,7 @@ namespace De.BradeFen.ApoCDGUILib {
         public int StyleSelectedIndex;
         public Dictionary<string, int> GrpColorIndex = new Dictionary<string, int>();
         public Dictionary<string, int> ItemColorIndex = new Dictionary<string, int>();
+        private string mappedItemTexts;
         public int OnDrawItemCallCount;
 
         public StyledCustomCheckListBox() : base() {
@@ -139,8 +141,9 @@ namespace De.BradeFen.ApoCDGUILib {
             }
         }
         /// <summary>
-        /// The group tables are built lazily on the first draw. Exceptions are swallowed so a bad
-        /// entry leaves its row unpainted instead of breaking the paint loop.
+        /// The group tables are built on a draw, and built again once Items have changed.
+        /// Exceptions are swallowed so a bad entry leaves its row unpainted instead of breaking the
+        /// paint loop.
         /// </summary>
         protected override void OnDrawItem(DrawItemEventArgs e) {
             fillDictionary();
@@ -166,24 +169,28 @@ namespace De.BradeFen.ApoCDGUILib {
         /// <summary>
         /// Head takes the text before the first separator, Tail the text after it. With separator "
         /// ", "A12 Foo" gives "A12" as head and "Foo" as tail. If the text has no separator,
-        /// IndexOf returns -1: Head throws, and Tail returns the whole string.
+        /// IndexOf returns -1: Head and Tail both return the whole string.
         /// </summary>
         private string getItemHead(string itemString) {
             String itemHead;
             if (this.GroupCharacter == GrpXter.Head) {
-                itemHead = itemString.Substring(0, itemString.IndexOf(HeadTailSeparator));
+                itemHead = itemString.IndexOf(HeadTailSeparator) < 0 ? itemString : itemString.Substring(0, itemString.IndexOf(HeadTailSeparator));
             } else {
                 itemHead = itemString.Substring(itemString.IndexOf(HeadTailSeparator) + 1, itemString.Length - (itemString.IndexOf(HeadTailSeparator) + 1));
             }
             return itemHead;
         }
         /// <summary>
-        /// Runs only while GrpColorIndex is empty, so items added later get no group until the
-        /// dictionary is cleared. Each distinct key gets the next number in order of first
-        /// appearance, e.g. keys X, X, Y, Z give 0, 0, 1, 2.
+        /// Runs while GrpColorIndex is empty or the item texts differ from those last mapped, so
+        /// items added or changed later get their group too. Each distinct key gets the next
+        /// number in order of first appearance, e.g. keys X, X, Y, Z give 0, 0, 1, 2.
         /// </summary>
         public void fillDictionary() {
-            if (this.GrpColorIndex.Count < 1) {
+            string itemTexts = string.Join("\n", this.Items.Cast<object>());
+            if (this.GrpColorIndex.Count < 1 || itemTexts != mappedItemTexts) {
+                mappedItemTexts = itemTexts;
+                this.GrpColorIndex.Clear();
+                this.ItemColorIndex.Clear();
                 int count = 0;
                 for (int i = 0; i < this.Items.Count; i++) {
                     String itemHead = getItemHead(this.Items[i].ToString());
@@ -202,19 +209,20 @@ namespace De.BradeFen.ApoCDGUILib {
         }
 
         /// <summary>
-        /// Maps the full item text to its group number. A second item with identical text makes Add
-        /// throw, and that exception reaches the catch in OnDrawItem.
+        /// Maps the full item text to its group number. Items with identical text share one entry.
         /// </summary>
         private void fillItemColorIndex() {
             for (int i = 0; i < this.Items.Count; i++) {
                 String itemString = this.Items[i].ToString();
                 if (this.GrpColorIndex.ContainsKey(getItemHead(itemString))) {
-                    this.ItemColorIndex.Add(itemString, this.GrpColorIndex[getItemHead(itemString)]);
+                    this.ItemColorIndex[itemString] = this.GrpColorIndex[getItemHead(itemString)];
                 }
             }
         }
         private void callNoToggle(DrawItemEventArgs e) {
             Rectangle recItem = e.Bounds;
+            // Colour index 0 is never shaded, so the row is drawn plain.
+            Toggle(e, 0);
         }
         private void callIndexToggle(DrawItemEventArgs e) {
             Toggle(e, e.Index);
@@ -235,7 +243,7 @@ namespace De.BradeFen.ApoCDGUILib {
 
         /// <summary>
         /// Odd colour indexes get HighlightColor. Shading needs more than two items, so with two or
-        /// fewer every row is drawn plain. Selected rows are skipped here and keep the background
+        /// fewer every row is drawn plain. Selected rows are not filled and keep the background
         /// from DrawBackground.
         /// </summary>
         private void Toggle(DrawItemEventArgs e, int colorIndex) {
@@ -249,21 +257,19 @@ namespace De.BradeFen.ApoCDGUILib {
                 if (Items.Count > 2 & colorIndex % 2 != 0) {
 
                     if ((e.State & DrawItemState.Selected) != DrawItemState.Selected) {
-                        e.Graphics.FillRectangle(new SolidBrush(HighlightColor), recItem);
-
-                        CheckBoxRenderer.DrawCheckBox(g, getGlyphLocation(e), recText,
-                                Items[e.Index].ToString().Trim(), this.Font,
-                                TextFormatFlags.LeftAndRightPadding, false, state);
+                        using (SolidBrush brush = new SolidBrush(HighlightColor)) e.Graphics.FillRectangle(brush, recItem);
                     }
+                    CheckBoxRenderer.DrawCheckBox(g, getGlyphLocation(e), recText,
+                            Items[e.Index].ToString().Trim(), this.Font,
+                            TextFormatFlags.LeftAndRightPadding, false, state);
                 } else {
-                    if ((e.State & DrawItemState.Selected) != DrawItemState.Selected) {
-                        CheckBoxRenderer.DrawCheckBox(g, getGlyphLocation(e), recText,
-                                Items[e.Index].ToString().Trim(), this.Font,
-                                TextFormatFlags.LeftAndRightPadding, false, state);
-                    }
+                    CheckBoxRenderer.DrawCheckBox(g, getGlyphLocation(e), recText,
+                            Items[e.Index].ToString().Trim(), this.Font,
+                            TextFormatFlags.LeftAndRightPadding, false, state);
                 }
             } catch {
             }
+            g.Dispose();
         }
 
         private Color setFontColorVisible(Color color) {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib;
 
@@ -22,6 +23,7 @@ namespace De.BradeFen.ApoCDGUILib {
         public int StyleSelectedIndex;
         public Dictionary<string, int> GrpColorIndex = new Dictionary<string, int>();
         public Dictionary<string, int> ItemColorIndex = new Dictionary<string, int>();
+        private string mappedItemTexts;
 
         public StyledCustomListBox() : base() {
             // Without owner-draw, OnDrawItem would not be raised.
@@ -136,8 +138,8 @@ namespace De.BradeFen.ApoCDGUILib {
         }
 
         /// <summary>
-        /// The group maps are built lazily on the first draw. Exceptions are swallowed so the paint
-        /// loop continues.
+        /// The group maps are built on a draw, and built again once Items have changed. Exceptions
+        /// are swallowed so the paint loop continues.
         /// </summary>
         protected override void OnDrawItem(DrawItemEventArgs e) {
             fillDictionary();
@@ -160,24 +162,28 @@ namespace De.BradeFen.ApoCDGUILib {
 
         /// <summary>
         /// Head takes the text before the first separator, Tail the text after it. For "10 Foo"
-        /// with separator " ": head "10", tail "Foo". A missing separator makes Head throw and Tail
-        /// return the whole text.
+        /// with separator " ": head "10", tail "Foo". Without the separator both return the whole
+        /// text.
         /// </summary>
         private string getItemHead(string itemString) {
             String itemHead;
             if (this.GroupCharacter == GrpXter.Head) {
-                itemHead = itemString.Substring(0, itemString.IndexOf(HeadTailSeparator));
+                itemHead = itemString.IndexOf(HeadTailSeparator) < 0 ? itemString : itemString.Substring(0, itemString.IndexOf(HeadTailSeparator));
             } else {
                 itemHead = itemString.Substring(itemString.IndexOf(HeadTailSeparator) + 1, itemString.Length - (itemString.IndexOf(HeadTailSeparator) + 1));
             }
             return itemHead;
         }
         /// <summary>
-        /// Runs only while GrpColorIndex is empty. Numbers follow first appearance, e.g. A, A, B
-        /// gives 0, 0, 1.
+        /// Runs while GrpColorIndex is empty or the item texts differ from those last mapped.
+        /// Numbers follow first appearance, e.g. A, A, B gives 0, 0, 1.
         /// </summary>
         public void fillDictionary() {
-            if (this.GrpColorIndex.Count < 1) {
+            string itemTexts = string.Join("\n", this.Items.Cast<object>());
+            if (this.GrpColorIndex.Count < 1 || itemTexts != mappedItemTexts) {
+                mappedItemTexts = itemTexts;
+                this.GrpColorIndex.Clear();
+                this.ItemColorIndex.Clear();
                 int count = 0;
                 for (int i = 0; i < this.Items.Count; i++) {
                     String itemHead = getItemHead(this.Items[i].ToString());
@@ -196,13 +202,13 @@ namespace De.BradeFen.ApoCDGUILib {
         }
 
         /// <summary>
-        /// Keyed by full item text. Duplicate item texts make Add throw.
+        /// Keyed by full item text. Items with identical text share one entry.
         /// </summary>
         private void fillItemColorIndex() {
             for (int i = 0; i < this.Items.Count; i++) {
                 String itemString = this.Items[i].ToString();
                 if (this.GrpColorIndex.ContainsKey(getItemHead(itemString))) {
-                    this.ItemColorIndex.Add(itemString, this.GrpColorIndex[getItemHead(itemString)]);
+                    this.ItemColorIndex[itemString] = this.GrpColorIndex[getItemHead(itemString)];
                 }
             }
         }
@@ -229,8 +235,8 @@ namespace De.BradeFen.ApoCDGUILib {
 
         /// <summary>
         /// Odd colour indexes with more than two items are filled with HighlightColor, selected
-        /// ones with SelectedHighlightColor. Plain rows pick black or white text from
-        /// HighlightColor's brightness.
+        /// ones with SelectedHighlightColor. The text is black or white by the brightness of the
+        /// row's fill.
         /// </summary>
         private void Toggle(DrawItemEventArgs e, int colorIndex) {
             Rectangle recItem = e.Bounds;
@@ -238,7 +244,7 @@ namespace De.BradeFen.ApoCDGUILib {
                 if (Items.Count > 2 & colorIndex % 2 != 0) {
                     if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) {
                         e.Graphics.FillRectangle(new SolidBrush(SelectedHighlightColor), recItem);
-                        e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, new SolidBrush(setFontColorVisible(e.BackColor)), recItem);
+                        e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, new SolidBrush(setFontColorVisible(SelectedHighlightColor)), recItem);
                     } else {
                         e.Graphics.FillRectangle(new SolidBrush(HighlightColor), recItem);
 
@@ -248,9 +254,9 @@ namespace De.BradeFen.ApoCDGUILib {
                 } else {
                     if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) {
                         e.Graphics.FillRectangle(new SolidBrush(SelectedHighlightColor), recItem);
-                        e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, new SolidBrush(setFontColorVisible(e.BackColor)), recItem);
+                        e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, new SolidBrush(setFontColorVisible(SelectedHighlightColor)), recItem);
                     } else {
-                        e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, new SolidBrush(setFontColorVisible(HighlightColor)), recItem);
+                        e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, new SolidBrush(setFontColorVisible(e.BackColor)), recItem);
                     }
                 }
             } catch {
@@ -259,7 +265,7 @@ namespace De.BradeFen.ApoCDGUILib {
 
         /// <summary>
         /// Brightness above 0.5 gives black text and darker colours give white. For example, Gray
-        /// (brightness about 0.5) gives white.
+        /// (brightness just above 0.5) gives black.
         /// </summary>
         private Color setFontColorVisible(Color color) {
             if (color.GetBrightness() > 0.5) {

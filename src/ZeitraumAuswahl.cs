@@ -150,8 +150,8 @@ namespace De.BradeFen.ApoCDGUILib
             cbBis.Items.Clear();
 
             // Expects a non-empty array, newest first, with each text starting with a four-digit
-            // year. The year is taken from the first element before the MaxJJJJMM filter runs.
-            aktuellesJJJJ = abrechnungsMonateJahrPlusMonatAsText[0].Substring(0, 4);
+            // year. The year is taken from the first element that the MaxJJJJMM filter keeps.
+            aktuellesJJJJ = Array.Find(abrechnungsMonateJahrPlusMonatAsText, m => Tools.getJJJJMMFromJahrPlusMonatAsText(m) <= maxJJJJMM).Substring(0, 4);
             vorJahrJJJJ = (Convert.ToInt32(aktuellesJJJJ) - 1).ToString();
 
             foreach (string item in abrechnungsMonateJahrPlusMonatAsText)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib;
 
@@ -19,6 +20,7 @@ namespace De.BradeFen.ApoCDGUILib {
         public enum GrpXter { Head, Tail };
         private GrpXter _GroupCharacter = GrpXter.Tail;
         public Dictionary<string, int> GrpColorValue = new Dictionary<string, int>();
+        private string mappedItemTexts;
         public int StyleSelectedIndex;
 
         public styledCustomComboBox() {
@@ -138,25 +140,28 @@ namespace De.BradeFen.ApoCDGUILib {
         }
 
         /// <summary>
-        /// Head is the text before the first separator, Tail the text after it. Head throws when
-        /// the separator is missing, and that is logged by OnDrawItem.
+        /// Head is the text before the first separator, Tail the text after it. Without the
+        /// separator both return the whole text.
         /// </summary>
         private string getItemHead(string itemString) {
             String itemHead;
             if (this.GroupCharacter == GrpXter.Head) {
-                itemHead = itemString.Substring(0, itemString.IndexOf(HeadTailSeparator));
+                itemHead = itemString.IndexOf(HeadTailSeparator) < 0 ? itemString : itemString.Substring(0, itemString.IndexOf(HeadTailSeparator));
             } else {
                 itemHead = itemString.Substring(itemString.IndexOf(HeadTailSeparator) + 1, itemString.Length - (itemString.IndexOf(HeadTailSeparator) + 1));
             }
             return itemHead;
         }
         /// <summary>
-        /// Fills the dictionary only while it is empty. Call clearDictionary after changing Items
+        /// Fills the dictionary while it is empty or the item texts differ from those last mapped,
         /// so that new keys get numbers. Numbers follow the order in which keys first appear, e.g.
         /// X, Y, X gives 0, 1.
         /// </summary>
         public void fillDictionary() {
-            if (this.GrpColorValue.Count < 1) {
+            string itemTexts = string.Join("\n", this.Items.Cast<object>());
+            if (this.GrpColorValue.Count < 1 || itemTexts != mappedItemTexts) {
+                mappedItemTexts = itemTexts;
+                this.GrpColorValue.Clear();
                 int count = 0;
                 for (int i = 0; i < this.Items.Count; i++) {
                     String itemHead = getItemHead(this.Items[i].ToString());

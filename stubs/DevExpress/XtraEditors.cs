@@ -361,7 +361,7 @@ namespace DevExpress.XtraEditors
         {
             var it = (CheckedListBoxItem)base.Items[e.Index];
             it.State = e.NewValue;
-            ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs());
+            ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs { Index = e.Index });
             // A handler may have set this item again; its last state is the one kept.
             e.NewValue = it.State;
         }
@@ -478,7 +478,7 @@ namespace DevExpress.XtraEditors.Controls
         public IEnumerator GetEnumerator() => Checked.ToList().GetEnumerator();
     }
 
-    public class ItemCheckEventArgs : EventArgs { }
+    public class ItemCheckEventArgs : EventArgs { public int Index { get; internal set; } }
     public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
 }
 

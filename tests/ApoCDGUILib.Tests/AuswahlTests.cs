@@ -63,7 +63,8 @@ namespace ApoCDGUILib.Tests
         public void Zeitraum_Monatstexte_Vorauswahl_UngueltigeMitHinweis()
         {
             var za = Neu(new ZeitraumAuswahl());
-            string[] monate = Enumerable.Range(0, 24).Select(i => Tools.getJahrPlusMonatAsTextForJJJJMM(new DateTime(2025, 12, 1).AddMonths(-i).ToString("yyyyMM"))).ToArray();
+            string[] Monate(int jahr, int monat) => Enumerable.Range(0, 24).Select(i => Tools.getJahrPlusMonatAsTextForJJJJMM(new DateTime(jahr, monat, 1).AddMonths(-i).ToString("yyyyMM"))).ToArray();
+            string[] monate = Monate(2025, 12);
             za.setAbrechnungsMonate(monate);
             za.setZeitraumVorauswahl(ZeitraumAuswahl.ZEITRAUM_LETZTES_VOLLSTAENDIGE_JAHR);
             Assert.Equal(new[] { 202501, 202512 }, Zeitraum(za));
@@ -74,6 +75,10 @@ namespace ApoCDGUILib.Tests
             Assert.Equal(new[] { 202401, 202412 }, Zeitraum(za));
             Assert.Contains("ungültige Vorauswahl", Meldung(() => za.setZeitraumVorauswahl(9)));
             Assert.Equal(new[] { 202401, 202412 }, Zeitraum(za));
+            za.MaxJJJJMM = 202512;
+            za.setAbrechnungsMonate(Monate(2026, 3));
+            Schnellauswahl(za, ZeitraumAuswahl.ZEITRAUM_AKTUELLES_JAHR);
+            Assert.Equal(new[] { 202501, 202512 }, Zeitraum(za));
         }
 
         [Fact]
@@ -146,6 +151,8 @@ namespace ApoCDGUILib.Tests
             Haken(liste, 2, true);
             Assert.Equal(new[] { "West" }, aa.getAlleAusgewaehltenApothekengruppenByName());
             Assert.False(Feld<CheckBox>(aa, "ceAlleAuswaehlen").Visible);
+            aa.setApothekengruppenChecked(Gruppen("Süd").ToList());
+            Assert.Equal(new[] { "Süd" }, aa.getAlleAusgewaehltenApothekengruppenByName());
         }
 
         [Fact]
@@ -161,6 +168,10 @@ namespace ApoCDGUILib.Tests
             aa.setApothekengruppen(Gruppen("Nord"));
             aa.setOneCheckedIfOneIsAvailable();
             Assert.Equal(new[] { "Nord" }, aa.getAlleAusgewaehltenApothekengruppenByName());
+            var hinzugefuegt = Neu(new ApothekenAuswahl());
+            hinzugefuegt.addRangeApothekengruppen(Gruppen("Ost", "West"));
+            Assert.Equal(110001, hinzugefuegt.getApothekenGruppeByName("West").ApoGrNr);
+            Assert.Null(hinzugefuegt.getApothekenGruppeByName("Nord"));
         }
 
         [Fact]
@@ -224,6 +235,19 @@ namespace ApoCDGUILib.Tests
             return bild;
         }
 
+        /// <summary>What the screen shows from c's point oben on, once pending paints are done.</summary>
+        private static Bitmap Bildschirm(Control c, Point oben, Size groesse)
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            var bild = new Bitmap(groesse.Width, groesse.Height);
+            using (var g = Graphics.FromImage(bild)) g.CopyFromScreen(c.PointToScreen(oben), Point.Empty, groesse);
+            return bild;
+        }
+
+        /// <summary>Whether the left of the row holds more than its fill, i.e. text or a check box.</summary>
+        private static bool MitInhalt(Bitmap bild, Rectangle zeile) =>
+            Enumerable.Range(zeile.Left, 100).Any(x => Enumerable.Range(zeile.Top, zeile.Height).Any(y => bild.GetPixel(x, y).ToArgb() != bild.GetPixel(zeile.Right - 20, y).ToArgb()));
+
         [Fact]
         public void StyledControls_SchattierenNachGruppe()
         {
@@ -242,12 +266,35 @@ namespace ApoCDGUILib.Tests
             Assert.Equal(Argb(cl.BackColor, Color.AliceBlue, cl.BackColor), Zeilen(Bild(cl), cl.GetItemRectangle, 1, 2, 3));
 
             cb.DroppedDown = true;
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            var liste = new Bitmap(cb.Width, 4 * cb.ItemHeight);
-            Point unten = cb.PointToScreen(new Point(0, cb.Height + 1));
-            using (var g = Graphics.FromImage(liste)) g.CopyFromScreen(unten, Point.Empty, liste.Size);
+            var liste = Bildschirm(cb, new Point(0, cb.Height + 1), new Size(cb.Width, 4 * cb.ItemHeight));
             cb.DroppedDown = false;
             Assert.Equal(Argb(Color.Gold, Color.White, Color.AliceBlue, Color.White), Zeilen(liste, i => new Rectangle(0, i * cb.ItemHeight, cb.Width, cb.ItemHeight), 0, 1, 2, 3));
+        }
+
+        [Fact]
+        public void StyledControls_KopfOhneTrenner_GleicheTexte_SpaeterHinzugefuegt()
+        {
+            string[] texte = { "A 1", "A 1", "B", "C 1" };
+            var lb = Neu(new StyledCustomListBox { GroupToggle = true, GroupCharacter = StyledCustomListBox.GrpXter.Head, HighlightColor = Color.Navy, BackColor = Color.White, Size = new Size(200, 90) });
+            var cl = Neu(new StyledCustomCheckListBox { GroupToggle = true, GroupCharacter = StyledCustomCheckListBox.GrpXter.Head, Size = new Size(200, 90), Top = 100 });
+            var cb = Neu(new styledCustomComboBox { GroupToggle = true, GroupCharacter = styledCustomComboBox.GrpXter.Head, Width = 200, Top = 200 });
+            lb.Items.AddRange(texte);
+            cl.Items.AddRange(texte);
+            cb.Items.AddRange(texte);
+            cl.SelectedIndex = cb.SelectedIndex = 0;
+            Assert.Equal(Argb(lb.BackColor, Color.Navy), Zeilen(Bild(lb), lb.GetItemRectangle, 0, 2));
+            lb.Items.Add("D 1");
+            Bitmap bild = Bild(lb);
+            Assert.Equal(Argb(Color.Navy), Zeilen(bild, lb.GetItemRectangle, 4));
+            Assert.True(MitInhalt(bild, lb.GetItemRectangle(0)));
+
+            Assert.Equal(Argb(Color.AliceBlue), Zeilen(Bild(cl), cl.GetItemRectangle, 2));
+            Assert.True(MitInhalt(Bildschirm(cl, Point.Empty, cl.Size), cl.GetItemRectangle(0)));
+
+            cb.DroppedDown = true;
+            var liste = Bildschirm(cb, new Point(0, cb.Height + 1), new Size(cb.Width, 4 * cb.ItemHeight));
+            cb.DroppedDown = false;
+            Assert.Equal(Argb(Color.AliceBlue), Zeilen(liste, i => new Rectangle(0, i * cb.ItemHeight, cb.Width, cb.ItemHeight), 2));
         }
 
         [Fact]
