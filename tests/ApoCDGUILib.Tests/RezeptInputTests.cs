@@ -138,6 +138,12 @@ namespace ApoCDGUILib.Tests
             }
             ri.getSqlStatementLokal();
             Assert.Contains(12.34m, ri.SqlParameterWerte.Values);
+            Tippe("tfBetriebsstaette", "8000671");
+            foreach (var sql in new Func<string>[] { ri.getSqlStatementApoabgleich, ri.getSqlStatementOnline })
+            {
+                Assert.DoesNotContain("8000671", sql());
+                Assert.Contains("8000671%", ri.SqlParameterWerte.Values);
+            }
         }
 
         [Fact]
@@ -150,7 +156,13 @@ namespace ApoCDGUILib.Tests
                 ri.getSqlStatementOnline());
             Haken("ceInklArzt");
             Tippe("tfBetriebsstaette", "1234567", "tfArzt", "7654321");
-            Assert.Equal(2, ri.getSqlStatementOnline().Split(new[] { "F72_ARZT" }, StringSplitOptions.None).Length);
+            string online = ri.getSqlStatementOnline();
+            Assert.Equal(2, online.Split(new[] { "F72_ARZT" }, StringSplitOptions.None).Length);
+            foreach (string sql in new[] { online, ri.getSqlStatementLokal(), ri.getSqlStatementApoabgleich() })
+            {
+                Assert.DoesNotContain("1234567", sql);
+                Assert.DoesNotContain("7654321", sql);
+            }
         }
 
         [Fact]
